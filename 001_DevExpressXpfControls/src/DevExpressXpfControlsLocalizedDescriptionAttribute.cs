@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 using System.ComponentModel;
-using DevExpress.Utils.Localization.Internal;
 
 namespace DevExpress.Xpf.Controls {
     #region LocalizedDescriptionAttribute
