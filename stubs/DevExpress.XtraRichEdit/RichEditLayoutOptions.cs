@@ -1,0 +1,10 @@
+// Stand-in for the engine's layout options (one child per view): plain properties kept by BaseOptions, only those the library uses.
+namespace DevExpress.XtraRichEdit
+{
+	public class RichEditLayoutOptions : RichEditNotificationOptions
+	{
+		public DraftViewLayoutOptions DraftView { get; } = new DraftViewLayoutOptions();
+		public PrintLayoutViewLayoutOptions PrintLayoutView { get; } = new PrintLayoutViewLayoutOptions();
+		public SimpleViewLayoutOptions SimpleView { get; } = new SimpleViewLayoutOptions();
+	}
+}
