@@ -1,4 +1,4 @@
-// Stand-in for the engine's export options (one child per format): plain properties kept by BaseOptions, only those the library uses.
+// Stand-in for the engine's export options: a child options object per format, only those the library uses.
 namespace DevExpress.XtraRichEdit.Export
 {
 	public class RichEditDocumentExportOptions : RichEditNotificationOptions

@@ -1,4 +1,4 @@
-// Stand-in for the engine's import options (one child per format): plain properties kept by BaseOptions, only those the library uses.
+// Stand-in for the engine's import options: a child options object per format and the fallback format kept by BaseOptions.
 namespace DevExpress.XtraRichEdit.Import
 {
 	public class RichEditDocumentImportOptions : RichEditNotificationOptions

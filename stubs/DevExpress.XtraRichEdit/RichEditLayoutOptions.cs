@@ -1,4 +1,4 @@
-// Stand-in for the engine's layout options (one child per view): plain properties kept by BaseOptions, only those the library uses.
+// Stand-in for the engine's layout options: a child options object per view, only those the library uses.
 namespace DevExpress.XtraRichEdit
 {
 	public class RichEditLayoutOptions : RichEditNotificationOptions
