@@ -1,0 +1,7 @@
+// Stand-in for the engine's rectangle brick: a type only.
+namespace DevExpress.Office.Printing
+{
+	public class OfficeRectBrick
+	{
+	}
+}

@@ -1,0 +1,15 @@
+// Stand-in for the engine's horizontal pattern-line painter: a constructor only.
+using DevExpress.Office.Drawing;
+using DevExpress.Office.Layout;
+using DevExpress.Office.Model;
+using DevExpress.XtraRichEdit.Model;
+
+namespace DevExpress.XtraRichEdit.Drawing
+{
+	public class RichEditHorizontalPatternLinePainter : IPatternLinePainter<UnderlineType>, IPatternLinePainter<StrikeoutType>
+	{
+		public RichEditHorizontalPatternLinePainter(IPatternLinePaintingSupport painter, DocumentLayoutUnitConverter unitConverter)
+		{
+		}
+	}
+}

@@ -1,0 +1,8 @@
+// Stand-in for the engine's piece table: only the members the library reads.
+namespace DevExpress.XtraRichEdit.Model
+{
+	public class PieceTable
+	{
+		public bool IsComment { get { return false; } }
+	}
+}

@@ -1,0 +1,9 @@
+// Stand-in for the engine's print preview kinds.
+namespace DevExpress.XtraRichEdit
+{
+	public enum PrintPreviewFormKind
+	{
+		Standard,
+		Ribbon
+	}
+}
