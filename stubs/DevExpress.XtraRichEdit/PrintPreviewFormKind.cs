@@ -3,5 +3,7 @@ namespace DevExpress.XtraRichEdit
 {
 	public enum PrintPreviewFormKind
 	{
+		Standard,
+		Ribbon
 	}
 }
