@@ -46,9 +46,7 @@ namespace DevExpress.Office.Internal {
 			if(valign == VerticalAlignment.Top)
 				final_transform.Y += bounds.Height / 2;
 			else if(valign == VerticalAlignment.Bottom)
-				final_transform.Y -= bounds.Height / 2 - height;
-			else if(valign == VerticalAlignment.Center)
-				final_transform.Y += height / 2;
+				final_transform.Y -= bounds.Height / 2;
 
 			// Apply translation and the original offset
 

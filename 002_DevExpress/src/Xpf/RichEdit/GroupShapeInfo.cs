@@ -90,7 +90,7 @@ namespace DevExpress.Xpf.RichEdit {
 		public override GroupFill CalculateFill(GroupFill groupFill) {
 			IDrawingFill fill = group.GroupShapeProperties.Fill;
 			if (ShouldCreateGroupFill(fill)) {
-				System.Windows.Media.Color defaultTextColor = System.Drawing.Color.Empty.ToWpfColor();
+				System.Windows.Media.Color defaultTextColor = System.Drawing.Color.Empty.ToMediaColor();
 				Rect transformedBounds = TransformedBounds;
 				WPFShapeFillRenderVisitor visitor = new WPFShapeFillRenderVisitor(defaultTextColor, null, transformedBounds,
 						ShapePreset.TextNoShape, this.RotationAngle, null);

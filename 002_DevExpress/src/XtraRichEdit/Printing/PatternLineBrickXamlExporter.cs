@@ -3,12 +3,12 @@ using DevExpress.XtraRichEdit.Drawing;
 namespace DevExpress.XtraRichEdit.Printing {
 	#region VerticalUnderlineBrickXamlExporter
 	/// <summary>
-	/// Exports underlines as XAML. The name says vertical, yet it returns the horizontal painter,
-	/// the same as the strikeout exporter. Each call to CreateLinePainter builds a new painter.
+	/// Exports vertical underlines as XAML through the vertical painter. Each call to
+	/// CreateLinePainter builds a new painter.
 	/// </summary>
 	public class VerticalUnderlineBrickXamlExporter : PatternLineBrickXamlExporter<XtraRichEdit.Model.UnderlineType> {
 		protected override DevExpress.Office.Model.IPatternLinePainter<XtraRichEdit.Model.UnderlineType> CreateLinePainter(DevExpress.Office.Drawing.IPatternLinePaintingSupport painter, DevExpress.Office.Layout.DocumentLayoutUnitConverter unitConverter) {
-			return new RichEditHorizontalPatternLinePainter(painter, unitConverter);
+			return new RichEditVerticalPatternLinePainter(painter, unitConverter);
 		}
 	}
 	#endregion
@@ -19,6 +19,16 @@ namespace DevExpress.XtraRichEdit.Printing {
 	/// </summary>
 	public class StrikeoutBrickXamlExporter : PatternLineBrickXamlExporter<XtraRichEdit.Model.StrikeoutType> {
 		protected override DevExpress.Office.Model.IPatternLinePainter<XtraRichEdit.Model.StrikeoutType> CreateLinePainter(DevExpress.Office.Drawing.IPatternLinePaintingSupport painter, DevExpress.Office.Layout.DocumentLayoutUnitConverter unitConverter) {
+			return new RichEditHorizontalPatternLinePainter(painter, unitConverter);
+		}
+	}
+	#endregion
+	#region UnderlineBrickXamlExporter
+	/// <summary>
+	/// Exports horizontal underlines as XAML through the horizontal painter.
+	/// </summary>
+	public class UnderlineBrickXamlExporter : PatternLineBrickXamlExporter<XtraRichEdit.Model.UnderlineType> {
+		protected override DevExpress.Office.Model.IPatternLinePainter<XtraRichEdit.Model.UnderlineType> CreateLinePainter(DevExpress.Office.Drawing.IPatternLinePaintingSupport painter, DevExpress.Office.Layout.DocumentLayoutUnitConverter unitConverter) {
 			return new RichEditHorizontalPatternLinePainter(painter, unitConverter);
 		}
 	}

@@ -1,0 +1,11 @@
+// Stand-in for the engine's group fill: only the members the library calls.
+using System.Windows;
+using System.Windows.Media;
+namespace DevExpress.Xpf.RichEdit {
+	public class GroupFill {
+		public GroupFill(Brush brush, Rect bounds) {
+			Brush = brush;
+		}
+		public Brush Brush { get; }
+	}
+}
