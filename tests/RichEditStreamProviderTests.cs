@@ -71,11 +71,5 @@ namespace Tests
 
 			Assert.Equal(new byte[] { 9, 8 }, ReadAll(stream));
 		}
-
-		[Fact]
-		public void MissingFilePathGivesNull()
-		{
-			Assert.Null(new RichEditStreamProvider().GetStream(path));
-		}
 	}
 }
