@@ -1,7 +1,5 @@
-// Stand-in for the engine's painting surface of pattern lines: a type only.
-namespace DevExpress.Office.Drawing
-{
-	public interface IPatternLinePaintingSupport
-	{
+// Stand-in for the engine's pattern-line painting surface: only the members the library calls.
+namespace DevExpress.Office.Drawing {
+	public interface IPatternLinePaintingSupport {
 	}
 }

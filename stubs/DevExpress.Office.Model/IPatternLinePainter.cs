@@ -1,7 +1,5 @@
-// Stand-in for the engine's pattern-line painter: a type only.
-namespace DevExpress.Office.Model
-{
-	public interface IPatternLinePainter<T>
-	{
+// Stand-in for the engine's pattern-line painter interface: only the members the library calls.
+namespace DevExpress.Office.Model {
+	public interface IPatternLinePainter<T> {
 	}
 }

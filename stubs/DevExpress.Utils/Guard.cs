@@ -1,13 +1,9 @@
-// Stand-in for the engine's argument checks: only the one the library calls.
+// Stand-in for the outside argument checks: a working replacement with the members the library calls.
 using System;
-
-namespace DevExpress.Utils
-{
-	public static class Guard
-	{
-		public static void ArgumentNotNull(object value, string name)
-		{
-			if (value == null)
+namespace DevExpress.Utils {
+	public static class Guard {
+		public static void ArgumentNotNull(object value, string name) {
+			if(value == null)
 				throw new ArgumentNullException(name);
 		}
 	}

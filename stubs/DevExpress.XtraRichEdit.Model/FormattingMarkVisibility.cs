@@ -1,7 +1,5 @@
-// Stand-in for the engine model's formatting mark visibility: ConvertExtensions names it in an alias and uses none of it.
-namespace DevExpress.XtraRichEdit.Model
-{
-	public enum FormattingMarkVisibility
-	{
+// Stand-in for the engine's formatting mark visibility values: only the members the library calls.
+namespace DevExpress.XtraRichEdit.Model {
+	public enum FormattingMarkVisibility {
 	}
 }

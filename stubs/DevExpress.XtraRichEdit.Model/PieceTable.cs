@@ -1,8 +1,7 @@
-// Stand-in for the engine's piece table: only the members the library reads.
-namespace DevExpress.XtraRichEdit.Model
-{
-	public class PieceTable
-	{
+// Stand-in for the engine's piece table: only the members the library calls.
+namespace DevExpress.XtraRichEdit.Model {
+	public class PieceTable {
 		public bool IsComment { get { return false; } }
+		public DocumentModel DocumentModel { get { return null; } }
 	}
 }

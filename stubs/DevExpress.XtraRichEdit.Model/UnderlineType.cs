@@ -1,8 +1,6 @@
-// Stand-in for the engine's underline kinds: a type only.
-namespace DevExpress.XtraRichEdit.Model
-{
-	public enum UnderlineType
-	{
+// Stand-in for the engine's underline types: only the members the library calls.
+namespace DevExpress.XtraRichEdit.Model {
+	public enum UnderlineType {
 		None
 	}
 }
