@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Globalization;
 using DevExpress.Mvvm;
 using DevExpress.Mvvm.DataAnnotations;
+using DevExpress.Mvvm.POCO;
 using System.ComponentModel.DataAnnotations;
 using DevExpress.XtraRichEdit.Commands;
 using DevExpress.XtraRichEdit.Forms;

@@ -37,7 +37,6 @@ namespace DevExpress.XtraRichEdit.ViewModel {
 			ShowPageNumbers = Controller.ShowPageNumbers;
 			RightAlignPageNumbers = Controller.RightAlignPageNumbers;
 			UseHyperlinks = Controller.UseHyperlinks;
-			// UseLevels has no Changed handler, so later edits to it never reach Controller.
 			UseLevels = Controller.UseLevels;
 		}
 		/// <summary>
@@ -55,6 +54,9 @@ namespace DevExpress.XtraRichEdit.ViewModel {
 		}
 		protected void OnUseHyperlinksChanged() {
 			Controller.UseHyperlinks = UseHyperlinks;
+		}
+		protected void OnUseLevelsChanged() {
+			Controller.UseLevels = UseLevels;
 		}
 		public void Init(PreviewRichEditControl previewRichEditControl) {
 			// The template is applied first so ActualWidth is available for the controller's

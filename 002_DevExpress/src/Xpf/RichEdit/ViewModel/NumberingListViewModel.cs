@@ -95,15 +95,14 @@ namespace DevExpress.Xpf.RichEdit.ViewModel
 			}
 			switch (newSelectedTab) {
 				case NumberedTab.Bulleted :
-					// Clamps to Count, not Count - 1. With 4 items and index 6 the result is 4,
-					// which is past the last item.
-					BulletedIndex = BulletedItems.Count > index ? index : BulletedItems.Count;
+					// Clamps to the last item: with 4 items and index 6 the result is 3.
+					BulletedIndex = BulletedItems.Count > index ? index : BulletedItems.Count - 1;
 					break;
 				case NumberedTab.Numbered:
-					NumberedIndex = NumberedItems.Count > index ? index : NumberedItems.Count;
+					NumberedIndex = NumberedItems.Count > index ? index : NumberedItems.Count - 1;
 					break;
 				case NumberedTab.OutlineNumbered:
-					OutlineIndex = OutlineItems.Count > index ? index : OutlineItems.Count;
+					OutlineIndex = OutlineItems.Count > index ? index : OutlineItems.Count - 1;
 					break;
 				default:
 					break;

@@ -1,0 +1,7 @@
+namespace DevExpress.Xpf.RichEdit.Themes {
+	/// <summary>
+	/// The theme resource keys that RichEditStyleEditThemeKeyExtension names.
+	/// </summary>
+	public enum RichEditStyleEditThemeKeys {
+	}
+}

@@ -1,0 +1,6 @@
+// Stand-in for the MVVM library's service of the current window.
+namespace DevExpress.Mvvm {
+	public interface ICurrentWindowService {
+		void Close();
+	}
+}

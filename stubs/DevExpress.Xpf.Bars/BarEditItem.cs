@@ -1,0 +1,8 @@
+// Stand-in for the bar item that hosts an editor described by its settings.
+using DevExpress.Xpf.Editors.Settings;
+
+namespace DevExpress.Xpf.Bars {
+	public class BarEditItem : BarItem {
+		public BaseEditSettings EditSettings { get; set; }
+	}
+}

@@ -1,0 +1,5 @@
+// Stand-in that only makes the namespace exist: library files import it and use nothing from it.
+namespace DevExpress.Xpf.Printing.Preview {
+	internal static class NamespaceAnchor {
+	}
+}

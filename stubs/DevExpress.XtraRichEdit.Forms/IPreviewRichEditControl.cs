@@ -1,0 +1,5 @@
+// Stand-in for the engine's preview control interface.
+namespace DevExpress.XtraRichEdit.Forms {
+	public interface IPreviewRichEditControl {
+	}
+}

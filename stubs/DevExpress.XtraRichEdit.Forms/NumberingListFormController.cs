@@ -1,0 +1,41 @@
+// Stand-in for the engine's numbering form controller: only the members the library calls.
+using System;
+using DevExpress.XtraRichEdit.Model;
+
+namespace DevExpress.XtraRichEdit.Forms {
+	public class NumberingListFormController {
+		public static readonly AbstractNumberingList NoneList = new AbstractNumberingList();
+		public NumberingListFormController(NumberingListFormControllerParameters parameters) {
+		}
+		public ParagraphList Paragraphs { get; set; }
+		public bool RestartNumbering { get; set; }
+		public bool ContinuePreviousList { get; set; }
+		public int LevelIndex { get; set; }
+		public bool GetEnabledStatusForRestartAndContinue(bool isNumberedTabSelected, bool isOutlineNumberedTabSelected) {
+			return false;
+		}
+		public void ApplyChangesWithoutCustomization(bool isNumberedTabSelected, bool isOutlineNumberedTabSelected, AbstractNumberingList list) {
+		}
+		public void ApplyChanges(AbstractNumberingList source) {
+		}
+		public void ShowCustomizeForm(AbstractNumberingList source, Action<AbstractNumberingList, ListLevelCollection<ListLevel>> showCustomizeForm) {
+		}
+		public void ShowNumberingListFormCore(AbstractNumberingList source, ListLevelCollection<ListLevel> listLevels, bool multiLevels, Func<ListLevelCollection<ListLevel>, int, bool, bool> showForm) {
+		}
+		public AbstractNumberingList GetSelectedAbstractNumberingList() {
+			return null;
+		}
+		public NumberingType GetNumberingType(AbstractNumberingList list) {
+			return default(NumberingType);
+		}
+		public NumberingType GetAllowedNumberingType(NumberingType type) {
+			return type;
+		}
+		public ParagraphIndex GetIndexOfParagraphInListBeforeCurrent() {
+			return default(ParagraphIndex);
+		}
+		public bool IsParagraphInDifferentListFromCurrent(ParagraphIndex index) {
+			return false;
+		}
+	}
+}

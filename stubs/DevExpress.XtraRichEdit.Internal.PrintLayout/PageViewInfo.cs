@@ -1,0 +1,5 @@
+// Stand-in for the engine's view info of a page.
+namespace DevExpress.XtraRichEdit.Internal.PrintLayout {
+	public class PageViewInfo {
+	}
+}

@@ -1,0 +1,5 @@
+// Stand-in for the engine's view info of a comment.
+namespace DevExpress.XtraRichEdit.Layout {
+	public class CommentViewInfo {
+	}
+}

@@ -1,0 +1,5 @@
+// Stand-in for the engine's character properties.
+namespace DevExpress.XtraRichEdit.Model {
+	public class CharacterProperties {
+	}
+}

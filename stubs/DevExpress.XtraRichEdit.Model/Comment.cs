@@ -1,0 +1,5 @@
+// Stand-in for the engine's comment.
+namespace DevExpress.XtraRichEdit.Model {
+	public class Comment {
+	}
+}

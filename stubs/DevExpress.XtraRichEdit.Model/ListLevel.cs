@@ -1,0 +1,5 @@
+// Stand-in for the engine's list level.
+namespace DevExpress.XtraRichEdit.Model {
+	public class ListLevel {
+	}
+}

@@ -1,0 +1,5 @@
+// Stand-in for the engine's table.
+namespace DevExpress.XtraRichEdit.Model {
+	public class Table {
+	}
+}

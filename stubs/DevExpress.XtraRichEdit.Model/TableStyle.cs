@@ -1,0 +1,5 @@
+// Stand-in for the engine's table style.
+namespace DevExpress.XtraRichEdit.Model {
+	public class TableStyle : StyleFormattingBase {
+	}
+}

@@ -1,0 +1,5 @@
+// Stand-in for the engine's ruler orientation.
+namespace DevExpress.XtraRichEdit.Ruler {
+	public interface IOrientation {
+	}
+}

@@ -1,0 +1,5 @@
+// Stand-in for the engine's ruler view info base.
+namespace DevExpress.XtraRichEdit.Ruler {
+	public class RulerViewInfoBase {
+	}
+}
