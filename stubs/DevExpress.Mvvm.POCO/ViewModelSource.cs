@@ -37,7 +37,7 @@ namespace DevExpress.Mvvm.POCO {
 			}
 		}
 
-		public static Type GetProxyType(Type type) {
+		static Type GetProxyType(Type type) {
 			lock (sync) {
 				Type proxyType;
 				if (!proxies.TryGetValue(type, out proxyType)) {

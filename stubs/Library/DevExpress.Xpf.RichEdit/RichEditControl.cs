@@ -13,10 +13,11 @@ namespace DevExpress.Xpf.RichEdit {
 		readonly RichEditControlOptionsBase options = new RichEditControlOptionsBase();
 		readonly DocumentModel documentModel = new DocumentModel();
 		readonly DXRichEditLayoutOptions layoutOptions = new DXRichEditLayoutOptions();
+		readonly InnerRichEditDocumentServer innerControl = new InnerRichEditDocumentServer();
 		public RichEditControlOptionsBase Options { get { return options; } }
 		public DXRichEditLayoutOptions LayoutOptions { get { return layoutOptions; } }
 		public DocumentModel DocumentModel { get { return documentModel; } }
-		public InnerRichEditDocumentServer InnerControl { get; set; }
+		public InnerRichEditDocumentServer InnerControl { get { return innerControl; } }
 		public RichEditViewType ActiveViewType { get; set; }
 		public bool ReadOnly { get; set; }
 		public bool ShowBorder { get; set; }

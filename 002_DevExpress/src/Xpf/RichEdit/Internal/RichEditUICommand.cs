@@ -1,8 +1,8 @@
 using DevExpress.XtraRichEdit.Commands;
 namespace DevExpress.Xpf.RichEdit.Internal {
 	/// <summary>
-	/// A command of the control's bars and ribbon, named by its id. The update-state count tells
-	/// whether a state refresh is under way.
+	/// A command of the control's bars and ribbon, named by its id. The update-state count is
+	/// raised while a state refresh is under way.
 	/// </summary>
 	public class RichEditUICommand {
 		readonly RichEditControl control;
@@ -15,7 +15,6 @@ namespace DevExpress.Xpf.RichEdit.Internal {
 		public RichEditControl Control { get { return control; } }
 		public RichEditCommandId CommandId { get { return commandId; } }
 		public bool IsVisible { get; set; }
-		protected bool IsUpdatingState { get { return updateStateCount > 0; } }
 		protected void IncUpdateStateCount() {
 			updateStateCount++;
 		}
