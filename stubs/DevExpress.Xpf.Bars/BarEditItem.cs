@@ -1,6 +1,9 @@
-// Stand-in for the engine's bar edit item: only the members the library calls.
+// Stand-in for the bar item that hosts an editor described by its settings.
+using DevExpress.Xpf.Editors.Settings;
+
 namespace DevExpress.Xpf.Bars {
 	public class BarEditItem : BarItem {
 		public object EditValue { get; set; }
+		public BaseEditSettings EditSettings { get; set; }
 	}
 }

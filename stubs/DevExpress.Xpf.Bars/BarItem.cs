@@ -1,7 +1,8 @@
-// Stand-in for the engine's bar item: only the members the library calls.
+// Stand-in for the base of bar items: only the members the library calls.
+using System.Windows;
+
 namespace DevExpress.Xpf.Bars {
-	public class BarItem {
-		public bool IsEnabled { get; set; }
+	public class BarItem : FrameworkContentElement {
 		public bool IsVisible { get; set; }
 	}
 }

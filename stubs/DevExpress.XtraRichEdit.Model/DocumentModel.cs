@@ -5,11 +5,17 @@ using DevExpress.Office.Layout;
 namespace DevExpress.XtraRichEdit.Model {
 	public class DocumentModel {
 		readonly DocumentHistory history = new DocumentHistory();
+		readonly SectionCollection sections = new SectionCollection();
+		readonly TableStyleCollection tableStyles = new TableStyleCollection();
+		readonly PieceTable mainPieceTable = new PieceTable();
+		readonly DocumentModelUnitConverter unitConverter = new DocumentModelUnitConverter();
 		public PieceTable ActivePieceTable { get { return null; } }
-		public PieceTable MainPieceTable { get { return null; } }
+		public PieceTable MainPieceTable { get { return mainPieceTable; } }
 		public DocumentHistory History { get { return history; } }
 		public Selection Selection { get { return null; } }
-		public TableStyleCollection TableStyles { get { return null; } }
+		public SectionCollection Sections { get { return sections; } }
+		public TableStyleCollection TableStyles { get { return tableStyles; } }
+		public DocumentModelUnitConverter UnitConverter { get { return unitConverter; } }
 		public DocumentLayoutUnitConverter LayoutUnitConverter { get { return null; } }
 		public DocumentModelUnitToLayoutUnitConverter ToDocumentLayoutUnitConverter { get { return null; } }
 		public void BeginUpdate() {

@@ -3,5 +3,7 @@ namespace DevExpress.XtraRichEdit.Model {
 	public class PieceTable {
 		public bool IsComment { get { return false; } }
 		public DocumentModel DocumentModel { get { return null; } }
+		public void InsertPlainText(DocumentLogPosition logPosition, string text) {
+		}
 	}
 }

@@ -1,13 +1,13 @@
-// Stand-in for the engine's document server: only the members the library calls.
+// Stand-in for the engine's document server behind a control: only the members the library calls.
 using DevExpress.XtraRichEdit.Model;
 using DevExpress.XtraSpellChecker;
 
-namespace DevExpress.XtraRichEdit
-{
-	public class InnerRichEditDocumentServer
-	{
-		public DocumentModel DocumentModel { get { return null; } }
-		public RichEditControlOptionsBase Options { get { return null; } }
+namespace DevExpress.XtraRichEdit {
+	public class InnerRichEditDocumentServer {
+		readonly DocumentModel documentModel = new DocumentModel();
+		readonly RichEditControlOptionsBase options = new RichEditControlOptionsBase();
+		public DocumentModel DocumentModel { get { return documentModel; } }
+		public RichEditControlOptionsBase Options { get { return options; } }
 		public ISpellChecker SpellChecker { get { return null; } }
 	}
 }

@@ -1,8 +1,4 @@
-// Stand-in for the engine's ruler visibility: only the members the library names.
-namespace DevExpress.XtraRichEdit
-{
-	public enum RichEditRulerVisibility
-	{
-		Auto
-	}
+// Stand-in for the engine's ruler visibility values.
+namespace DevExpress.XtraRichEdit {
+	public enum RichEditRulerVisibility { Auto, Visible, Hidden }
 }

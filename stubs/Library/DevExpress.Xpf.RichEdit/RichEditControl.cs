@@ -2,13 +2,17 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using DevExpress.Xpf.RichEdit.Controls.Internal;
 using DevExpress.XtraRichEdit;
+using DevExpress.XtraRichEdit.Commands;
 using DevExpress.XtraRichEdit.Model;
+using DevExpress.XtraRichEdit.Mouse;
 using DevExpress.XtraRichEdit.Services;
 using DevExpress.XtraRichEdit.Services.Implementation;
 
 namespace DevExpress.Xpf.RichEdit {
 	public class RichEditControl : Control, IRichEditControl {
+		readonly InnerRichEditControl innerControl = new InnerRichEditControl();
 		// Each option wrapper the files reach through the control, linked to an options object of its own;
 		// the layout wrapper links its view wrappers to the view options of that object.
 		readonly DXRichEditLayoutOptions layoutOptions = new DXRichEditLayoutOptions();
@@ -17,17 +21,40 @@ namespace DevExpress.Xpf.RichEdit {
 			AddServices();
 		}
 		public DXRichEditLayoutOptions LayoutOptions { get { return layoutOptions; } }
-		public InnerRichEditControl InnerControl { get { return null; } }
-		public InnerRichEditDocumentServer InnerDocumentServer { get { return null; } }
+		public RichEditControlOptionsBase Options { get { return innerControl.Options; } }
+		public DocumentModel DocumentModel { get { return innerControl.DocumentModel; } }
+		public InnerRichEditControl InnerControl { get { return innerControl; } }
+		public InnerRichEditDocumentServer InnerDocumentServer { get { return innerControl; } }
 		public RichEditView ActiveView { get { return null; } }
-		public DocumentModel DocumentModel { get { return null; } }
+		public RichEditViewType ActiveViewType { get; set; }
 		public Window Window { get { return null; } }
+		public bool ReadOnly { get; set; }
+		public bool ShowBorder { get; set; }
+		public Visibility VerticalScrollBarVisibility { get; set; }
+		public Visibility HorizontalScrollBarVisibility { get; set; }
+		public Border Surface { get; set; }
+		public Border SurfaceBorder { get; set; }
+		public HorizontalRulerControl HorizontalRuler { get; set; }
+		public VerticalRulerControl VerticalRuler { get; set; }
+		public void BeginUpdate() {
+		}
+		public void EndUpdate() {
+		}
+		public void OnViewPaddingChanged() {
+		}
+		public RichEditCommand CreateCommand(RichEditCommandId id) {
+			return null;
+		}
+		public void ShowTableStyleForm(TableStyle style) {
+		}
 		protected internal virtual void AddServices() {
 			AddService(typeof(IRichEditPrintingService), new RichEditPrintingService());
 		}
 		public void AddService(Type serviceType, object serviceInstance) {
 		}
 		public void ReplaceService<T>(T newService) where T : class {
+		}
+		protected internal virtual void OnMouseWheel(MouseWheelEventArgsEx e) {
 		}
 	}
 }
