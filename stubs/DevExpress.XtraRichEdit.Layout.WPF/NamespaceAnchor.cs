@@ -1,5 +1,0 @@
-// Stand-in that only makes the namespace exist: library files import it and use nothing from it.
-namespace DevExpress.XtraRichEdit.Layout.WPF {
-	internal static class NamespaceAnchor {
-	}
-}
