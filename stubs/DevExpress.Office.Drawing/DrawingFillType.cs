@@ -3,7 +3,6 @@ namespace DevExpress.Office.Drawing {
 	public enum DrawingFillType {
 		Automatic,
 		NoFill,
-		Solid,
 		Group
 	}
 }

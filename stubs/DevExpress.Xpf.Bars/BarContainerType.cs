@@ -1,4 +1,4 @@
 // Stand-in for the sides a bar can dock to.
 namespace DevExpress.Xpf.Bars {
-	public enum BarContainerType { None, Left, Top, Right, Bottom }
+	public enum BarContainerType { None, Top }
 }

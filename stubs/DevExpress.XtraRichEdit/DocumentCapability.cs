@@ -1,4 +1,4 @@
 // Stand-in for the engine's capability switch.
 namespace DevExpress.XtraRichEdit {
-	public enum DocumentCapability { Default, Disabled, Enabled, Hidden }
+	public enum DocumentCapability { Default, Disabled }
 }

@@ -1,4 +1,4 @@
 // Stand-in for the engine's ruler visibility values.
 namespace DevExpress.XtraRichEdit {
-	public enum RichEditRulerVisibility { Auto, Visible, Hidden }
+	public enum RichEditRulerVisibility { Auto, Hidden }
 }
