@@ -1,7 +1,5 @@
 // Stand-in for the engine's rectangle brick: a type only.
-namespace DevExpress.Office.Printing
-{
-	public class OfficeRectBrick
-	{
+namespace DevExpress.Office.Printing {
+	public class OfficeRectBrick {
 	}
 }

@@ -1,7 +1,5 @@
 // Stand-in for the engine's XAML exporter of the rectangle brick: a type only.
-namespace DevExpress.Office.Printing
-{
-	public class OfficeRectBrickXamlExporter
-	{
+namespace DevExpress.Office.Printing {
+	public class OfficeRectBrickXamlExporter {
 	}
 }

@@ -1,7 +1,5 @@
 // Stand-in for the engine's strikeout brick: a type only.
-namespace DevExpress.Office.Printing
-{
-	public class StrikeoutBrick
-	{
+namespace DevExpress.Office.Printing {
+	public class StrikeoutBrick {
 	}
 }

@@ -1,7 +1,5 @@
 // Stand-in for the engine's underline brick: a type only.
-namespace DevExpress.Office.Printing
-{
-	public class UnderlineBrick
-	{
+namespace DevExpress.Office.Printing {
+	public class UnderlineBrick {
 	}
 }

@@ -1,8 +1,6 @@
 // Stand-in for the engine's command source kinds: a type only.
-namespace DevExpress.Utils.Commands
-{
-	public enum CommandSourceType
-	{
+namespace DevExpress.Utils.Commands {
+	public enum CommandSourceType {
 		Unknown
 	}
 }

@@ -3,57 +3,48 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
-namespace DevExpress.Utils.Controls
-{
+namespace DevExpress.Utils.Controls {
 	/// <summary>
 	/// Properties of the options below keep their values here by name; a value never set is the
 	/// default of its type, which is the value the object was created with. A new value raises
 	/// Changed at once, or once at the EndUpdate that closes the outermost BeginUpdate.
 	/// </summary>
-	public abstract class BaseOptions
-	{
+	public abstract class BaseOptions {
 		readonly Dictionary<string, object> values = new Dictionary<string, object>();
 		int updateCount;
 		bool changedWhileUpdating;
 
 		public event EventHandler<BaseOptionChangedEventArgs> Changed;
 
-		protected T GetValue<T>([CallerMemberName] string name = null)
-		{
+		protected T GetValue<T>([CallerMemberName] string name = null) {
 			object value;
 			return values.TryGetValue(name, out value) ? (T)value : default(T);
 		}
 
-		protected void SetValue<T>(T value, [CallerMemberName] string name = null)
-		{
+		protected void SetValue<T>(T value, [CallerMemberName] string name = null) {
 			if (Equals(GetValue<T>(name), value))
 				return;
 			values[name] = value;
 			OnChanged();
 		}
 
-		public void BeginUpdate()
-		{
+		public void BeginUpdate() {
 			updateCount++;
 		}
 
-		public void EndUpdate()
-		{
-			if (--updateCount == 0 && changedWhileUpdating)
-			{
+		public void EndUpdate() {
+			if (--updateCount == 0 && changedWhileUpdating) {
 				changedWhileUpdating = false;
 				OnChanged();
 			}
 		}
 
-		public virtual void Reset()
-		{
+		public virtual void Reset() {
 			values.Clear();
 			OnChanged();
 		}
 
-		void OnChanged()
-		{
+		void OnChanged() {
 			if (updateCount > 0)
 				changedWhileUpdating = true;
 			else

@@ -2,15 +2,11 @@
 using System.Windows;
 using DevExpress.XtraPrinting;
 
-namespace DevExpress.Xpf.Printing
-{
-	public static class PrintHelper
-	{
-		public static void ShowRibbonPrintPreviewDialog(Window owner, IPrintable printable)
-		{
+namespace DevExpress.Xpf.Printing {
+	public static class PrintHelper {
+		public static void ShowRibbonPrintPreviewDialog(Window owner, IPrintable printable) {
 		}
-		public static void ShowPrintPreviewDialog(Window owner, IPrintable printable)
-		{
+		public static void ShowPrintPreviewDialog(Window owner, IPrintable printable) {
 		}
 	}
 }

@@ -1,7 +1,5 @@
 // Stand-in for the printing library's printable interface: a type only.
-namespace DevExpress.XtraPrinting
-{
-	public interface IPrintable
-	{
+namespace DevExpress.XtraPrinting {
+	public interface IPrintable {
 	}
 }

@@ -1,13 +1,10 @@
 // Stand-in for the engine's spell check command: only the members the library uses.
 using DevExpress.XtraSpellChecker;
 
-namespace DevExpress.XtraRichEdit.Commands
-{
-	public class CheckSpellingCommand : RichEditCommand
-	{
+namespace DevExpress.XtraRichEdit.Commands {
+	public class CheckSpellingCommand : RichEditCommand {
 		public CheckSpellingCommand(IRichEditControl control)
-			: base(control)
-		{
+			: base(control) {
 		}
 		protected virtual ISpellChecker SpellChecker { get { return null; } }
 	}

@@ -1,11 +1,8 @@
 // Stand-in for the engine's FindCommand: a constructor only.
-namespace DevExpress.XtraRichEdit.Commands
-{
-	public class FindCommand : RichEditCommand
-	{
+namespace DevExpress.XtraRichEdit.Commands {
+	public class FindCommand : RichEditCommand {
 		public FindCommand(IRichEditControl control)
-			: base(control)
-		{
+			: base(control) {
 		}
 	}
 }

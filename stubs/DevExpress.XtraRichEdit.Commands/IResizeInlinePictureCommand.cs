@@ -2,10 +2,8 @@
 using System.Drawing;
 using DevExpress.XtraRichEdit.Utils;
 
-namespace DevExpress.XtraRichEdit.Commands
-{
-	public interface IResizeInlinePictureCommand
-	{
+namespace DevExpress.XtraRichEdit.Commands {
+	public interface IResizeInlinePictureCommand {
 		Rectangle ObjectActualBounds { get; set; }
 		IRectangularObject RectangularObject { get; set; }
 	}

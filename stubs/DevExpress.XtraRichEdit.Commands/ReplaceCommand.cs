@@ -1,11 +1,8 @@
 // Stand-in for the engine's ReplaceCommand: a constructor only.
-namespace DevExpress.XtraRichEdit.Commands
-{
-	public class ReplaceCommand : RichEditCommand
-	{
+namespace DevExpress.XtraRichEdit.Commands {
+	public class ReplaceCommand : RichEditCommand {
 		public ReplaceCommand(IRichEditControl control)
-			: base(control)
-		{
+			: base(control) {
 		}
 	}
 }

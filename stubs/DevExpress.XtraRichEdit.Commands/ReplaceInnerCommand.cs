@@ -1,11 +1,8 @@
 // Stand-in for the engine's ReplaceInnerCommand: a constructor only.
-namespace DevExpress.XtraRichEdit.Commands
-{
-	public class ReplaceInnerCommand : RichEditCommand
-	{
+namespace DevExpress.XtraRichEdit.Commands {
+	public class ReplaceInnerCommand : RichEditCommand {
 		public ReplaceInnerCommand(IRichEditControl control)
-			: base(control)
-		{
+			: base(control) {
 		}
 	}
 }

@@ -2,13 +2,10 @@
 using DevExpress.Utils.Commands;
 using DevExpress.XtraRichEdit.Localization;
 
-namespace DevExpress.XtraRichEdit.Commands
-{
-	public class RichEditCommand
-	{
+namespace DevExpress.XtraRichEdit.Commands {
+	public class RichEditCommand {
 		readonly IRichEditControl control;
-		public RichEditCommand(IRichEditControl control)
-		{
+		public RichEditCommand(IRichEditControl control) {
 			this.control = control;
 		}
 		public IRichEditControl Control { get { return control; } }
@@ -17,25 +14,19 @@ namespace DevExpress.XtraRichEdit.Commands
 		public virtual XtraRichEditStringId MenuCaptionStringId { get { return default(XtraRichEditStringId); } }
 		public virtual string ImageName { get { return null; } }
 		public virtual CommandSourceType CommandSourceType { get; set; }
-		public virtual void Execute()
-		{
+		public virtual void Execute() {
 		}
-		public virtual void ForceExecute(ICommandUIState state)
-		{
+		public virtual void ForceExecute(ICommandUIState state) {
 		}
-		public bool CanExecute()
-		{
+		public bool CanExecute() {
 			return false;
 		}
-		public virtual ICommandUIState CreateDefaultCommandUIState()
-		{
+		public virtual ICommandUIState CreateDefaultCommandUIState() {
 			return null;
 		}
-		public virtual void UpdateUIState(ICommandUIState state)
-		{
+		public virtual void UpdateUIState(ICommandUIState state) {
 		}
-		protected virtual void UpdateUIStateCore(ICommandUIState state)
-		{
+		protected virtual void UpdateUIStateCore(ICommandUIState state) {
 		}
 	}
 }

@@ -1,8 +1,6 @@
 // Stand-in for the engine's command ids: the ones the library names.
-namespace DevExpress.XtraRichEdit.Commands
-{
-	public enum RichEditCommandId
-	{
+namespace DevExpress.XtraRichEdit.Commands {
+	public enum RichEditCommandId {
 		InsertText,
 		OvertypeText,
 		InsertSymbol,

@@ -1,11 +1,8 @@
 // Stand-in for the engine's SelectTableColumnsCommand: a constructor only.
-namespace DevExpress.XtraRichEdit.Commands
-{
-	public class SelectTableColumnsCommand : RichEditCommand
-	{
+namespace DevExpress.XtraRichEdit.Commands {
+	public class SelectTableColumnsCommand : RichEditCommand {
 		public SelectTableColumnsCommand(IRichEditControl control)
-			: base(control)
-		{
+			: base(control) {
 		}
 	}
 }

@@ -1,11 +1,8 @@
 // Stand-in for the engine's ShowParagraphFormCommand: a constructor only.
-namespace DevExpress.XtraRichEdit.Commands
-{
-	public class ShowParagraphFormCommand : RichEditCommand
-	{
+namespace DevExpress.XtraRichEdit.Commands {
+	public class ShowParagraphFormCommand : RichEditCommand {
 		public ShowParagraphFormCommand(IRichEditControl control)
-			: base(control)
-		{
+			: base(control) {
 		}
 	}
 }

@@ -1,11 +1,8 @@
 // Stand-in for the engine's ShowSymbolFormCommand: a constructor only.
-namespace DevExpress.XtraRichEdit.Commands
-{
-	public class ShowSymbolFormCommand : RichEditCommand
-	{
+namespace DevExpress.XtraRichEdit.Commands {
+	public class ShowSymbolFormCommand : RichEditCommand {
 		public ShowSymbolFormCommand(IRichEditControl control)
-			: base(control)
-		{
+			: base(control) {
 		}
 	}
 }

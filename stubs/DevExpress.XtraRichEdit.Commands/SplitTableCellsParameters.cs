@@ -1,7 +1,5 @@
 // Stand-in for the engine's split cells form parameters: a type only.
-namespace DevExpress.XtraRichEdit.Commands
-{
-	public class SplitTableCellsParameters
-	{
+namespace DevExpress.XtraRichEdit.Commands {
+	public class SplitTableCellsParameters {
 	}
 }

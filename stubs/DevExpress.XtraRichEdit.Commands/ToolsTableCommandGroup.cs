@@ -1,14 +1,10 @@
 // Stand-in for the engine's table tools command group: only the members the library uses.
-namespace DevExpress.XtraRichEdit.Commands
-{
-	public class ToolsTableCommandGroup : RichEditCommand
-	{
+namespace DevExpress.XtraRichEdit.Commands {
+	public class ToolsTableCommandGroup : RichEditCommand {
 		public ToolsTableCommandGroup(IRichEditControl control)
-			: base(control)
-		{
+			: base(control) {
 		}
-		protected virtual bool IsToolsActive()
-		{
+		protected virtual bool IsToolsActive() {
 			return false;
 		}
 	}

@@ -2,10 +2,8 @@
 using System.Text;
 using DevExpress.XtraRichEdit.Export.Html;
 
-namespace DevExpress.XtraRichEdit.Export
-{
-	public class HtmlDocumentExporterOptions : DocumentExporterOptions
-	{
+namespace DevExpress.XtraRichEdit.Export {
+	public class HtmlDocumentExporterOptions : DocumentExporterOptions {
 		public CssPropertiesExportType CssPropertiesExportType { get { return GetValue<CssPropertiesExportType>(); } set { SetValue(value); } }
 		public bool DefaultCharacterPropertiesExportToCss { get { return GetValue<bool>(); } set { SetValue(value); } }
 		public bool EmbedImages { get { return GetValue<bool>(); } set { SetValue(value); } }

@@ -1,8 +1,6 @@
 // Stand-in for the engine's OpenXml exporter options: plain properties kept by BaseOptions, only those the library uses.
-namespace DevExpress.XtraRichEdit.Export
-{
-	public class OpenXmlDocumentExporterOptions : DocumentExporterOptions
-	{
+namespace DevExpress.XtraRichEdit.Export {
+	public class OpenXmlDocumentExporterOptions : DocumentExporterOptions {
 		public bool AllowAlternateStyleNames { get { return GetValue<bool>(); } set { SetValue(value); } }
 		public bool AlternateImageFolder { get { return GetValue<bool>(); } set { SetValue(value); } }
 		public bool ExportCompatibilitySettings { get { return GetValue<bool>(); } set { SetValue(value); } }

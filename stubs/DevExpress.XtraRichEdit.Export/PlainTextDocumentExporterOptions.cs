@@ -1,10 +1,8 @@
 // Stand-in for the engine's plain text exporter options: plain properties kept by BaseOptions, only those the library uses.
 using System.Text;
 
-namespace DevExpress.XtraRichEdit.Export
-{
-	public class PlainTextDocumentExporterOptions : DocumentExporterOptions
-	{
+namespace DevExpress.XtraRichEdit.Export {
+	public class PlainTextDocumentExporterOptions : DocumentExporterOptions {
 		public Encoding Encoding { get { return GetValue<Encoding>(); } set { SetValue(value); } }
 		public string EndNoteNumberStringFormat { get { return GetValue<string>(); } set { SetValue(value); } }
 		public string EndNoteSeparator { get { return GetValue<string>(); } set { SetValue(value); } }

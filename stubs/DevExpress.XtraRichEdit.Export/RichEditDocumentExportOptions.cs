@@ -1,8 +1,6 @@
 // Stand-in for the engine's export options: a child options object per format, only those the library uses.
-namespace DevExpress.XtraRichEdit.Export
-{
-	public class RichEditDocumentExportOptions : RichEditNotificationOptions
-	{
+namespace DevExpress.XtraRichEdit.Export {
+	public class RichEditDocumentExportOptions : RichEditNotificationOptions {
 		public RtfDocumentExporterOptions Rtf { get; } = new RtfDocumentExporterOptions();
 		public PlainTextDocumentExporterOptions PlainText { get; } = new PlainTextDocumentExporterOptions();
 		public HtmlDocumentExporterOptions Html { get; } = new HtmlDocumentExporterOptions();

@@ -1,7 +1,5 @@
 // Stand-in for the engine's symbol properties: a type only.
-namespace DevExpress.XtraRichEdit.Forms
-{
-	public class SymbolProperties
-	{
+namespace DevExpress.XtraRichEdit.Forms {
+	public class SymbolProperties {
 	}
 }

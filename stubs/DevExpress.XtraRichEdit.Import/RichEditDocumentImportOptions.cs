@@ -1,8 +1,6 @@
 // Stand-in for the engine's import options: a child options object per format and the fallback format kept by BaseOptions.
-namespace DevExpress.XtraRichEdit.Import
-{
-	public class RichEditDocumentImportOptions : RichEditNotificationOptions
-	{
+namespace DevExpress.XtraRichEdit.Import {
+	public class RichEditDocumentImportOptions : RichEditNotificationOptions {
 		public DocumentFormat FallbackFormat { get { return GetValue<DocumentFormat>(); } set { SetValue(value); } }
 		public RtfDocumentImporterOptions Rtf { get; } = new RtfDocumentImporterOptions();
 		public PlainTextDocumentImporterOptions PlainText { get; } = new PlainTextDocumentImporterOptions();

@@ -1,7 +1,5 @@
 // Stand-in for the engine's caret position: a type only.
-namespace DevExpress.XtraRichEdit.Layout
-{
-	public class CaretPosition
-	{
+namespace DevExpress.XtraRichEdit.Layout {
+	public class CaretPosition {
 	}
 }

@@ -1,7 +1,5 @@
 // Stand-in for the engine's caret position in a comment: a type only.
-namespace DevExpress.XtraRichEdit.Layout
-{
-	public class CommentCaretPosition : CaretPosition
-	{
+namespace DevExpress.XtraRichEdit.Layout {
+	public class CommentCaretPosition : CaretPosition {
 	}
 }

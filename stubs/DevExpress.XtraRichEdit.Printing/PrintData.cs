@@ -1,7 +1,5 @@
 // Stand-in for the engine's print data: a type only.
-namespace DevExpress.XtraRichEdit.Printing
-{
-	public class PrintData
-	{
+namespace DevExpress.XtraRichEdit.Printing {
+	public class PrintData {
 	}
 }

@@ -1,16 +1,12 @@
 // Stand-in for the engine's plain command factory service: only the members the library calls.
 using DevExpress.XtraRichEdit.Commands;
 
-namespace DevExpress.XtraRichEdit.Services.Implementation
-{
-	public class RichEditCommandFactoryService : IRichEditCommandFactoryService
-	{
-		public RichEditCommandFactoryService(IRichEditControl control)
-		{
+namespace DevExpress.XtraRichEdit.Services.Implementation {
+	public class RichEditCommandFactoryService : IRichEditCommandFactoryService {
+		public RichEditCommandFactoryService(IRichEditControl control) {
 		}
 		public RichEditCommandRepository<IRichEditControl> CommandRepository { get { return null; } }
-		public virtual RichEditCommand CreateCommand(RichEditCommandId commandId)
-		{
+		public virtual RichEditCommand CreateCommand(RichEditCommandId commandId) {
 			return null;
 		}
 	}

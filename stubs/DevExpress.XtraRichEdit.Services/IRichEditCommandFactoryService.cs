@@ -1,10 +1,8 @@
 // Stand-in for the engine's command factory service interface.
 using DevExpress.XtraRichEdit.Commands;
 
-namespace DevExpress.XtraRichEdit.Services
-{
-	public interface IRichEditCommandFactoryService
-	{
+namespace DevExpress.XtraRichEdit.Services {
+	public interface IRichEditCommandFactoryService {
 		RichEditCommand CreateCommand(RichEditCommandId commandId);
 	}
 }

@@ -1,8 +1,6 @@
 // Stand-in for the engine's printing service interface.
-namespace DevExpress.XtraRichEdit.Services
-{
-	public interface IRichEditPrintingService
-	{
+namespace DevExpress.XtraRichEdit.Services {
+	public interface IRichEditPrintingService {
 		void ShowPrintPreview(IRichEditControl control);
 	}
 }

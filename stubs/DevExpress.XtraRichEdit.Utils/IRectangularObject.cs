@@ -1,7 +1,5 @@
 // Stand-in for the engine's rectangular object: a type only.
-namespace DevExpress.XtraRichEdit.Utils
-{
-	public interface IRectangularObject
-	{
+namespace DevExpress.XtraRichEdit.Utils {
+	public interface IRectangularObject {
 	}
 }

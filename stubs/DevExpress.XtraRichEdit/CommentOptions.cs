@@ -2,10 +2,8 @@
 using System.Collections.ObjectModel;
 using System.Drawing;
 
-namespace DevExpress.XtraRichEdit
-{
-	public class CommentOptions : RichEditNotificationOptions
-	{
+namespace DevExpress.XtraRichEdit {
+	public class CommentOptions : RichEditNotificationOptions {
 		public string Author { get { return GetValue<string>(); } set { SetValue(value); } }
 		public Color Color { get { return GetValue<Color>(); } set { SetValue(value); } }
 		public bool HighlightCommentedRange { get { return GetValue<bool>(); } set { SetValue(value); } }

@@ -1,8 +1,6 @@
 // Stand-in for the engine's document search options: plain properties kept by BaseOptions, only those the library uses.
-namespace DevExpress.XtraRichEdit
-{
-	public class DocumentSearchOptions : RichEditNotificationOptions
-	{
+namespace DevExpress.XtraRichEdit {
+	public class DocumentSearchOptions : RichEditNotificationOptions {
 		public int RegExResultMaxGuaranteedLength { get { return GetValue<int>(); } set { SetValue(value); } }
 	}
 }

@@ -1,10 +1,8 @@
 // Stand-in for the engine's field options: plain properties kept by BaseOptions, only those the library uses.
 using System.Drawing;
 
-namespace DevExpress.XtraRichEdit
-{
-	public class FieldOptions : RichEditNotificationOptions
-	{
+namespace DevExpress.XtraRichEdit {
+	public class FieldOptions : RichEditNotificationOptions {
 		public bool ClearUnhandledDocVariableField { get { return GetValue<bool>(); } set { SetValue(value); } }
 		public Color HighlightColor { get { return GetValue<Color>(); } set { SetValue(value); } }
 		public FieldsHighlightMode HighlightMode { get { return GetValue<FieldsHighlightMode>(); } set { SetValue(value); } }

@@ -1,8 +1,6 @@
 // Stand-in for the engine's horizontal ruler options: plain properties kept by BaseOptions, only those the library uses.
-namespace DevExpress.XtraRichEdit
-{
-	public class HorizontalRulerOptions : RichEditNotificationOptions
-	{
+namespace DevExpress.XtraRichEdit {
+	public class HorizontalRulerOptions : RichEditNotificationOptions {
 		public bool ShowLeftIndent { get { return GetValue<bool>(); } set { SetValue(value); } }
 		public bool ShowRightIndent { get { return GetValue<bool>(); } set { SetValue(value); } }
 		public bool ShowTabs { get { return GetValue<bool>(); } set { SetValue(value); } }

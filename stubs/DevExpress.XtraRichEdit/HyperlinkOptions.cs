@@ -1,10 +1,8 @@
 // Stand-in for the engine's hyperlink options: plain properties kept by BaseOptions, only those the library uses.
 using System.Windows.Forms;
 
-namespace DevExpress.XtraRichEdit
-{
-	public class HyperlinkOptions : RichEditNotificationOptions
-	{
+namespace DevExpress.XtraRichEdit {
+	public class HyperlinkOptions : RichEditNotificationOptions {
 		public bool EnableUriCorrection { get { return GetValue<bool>(); } set { SetValue(value); } }
 		public Keys ModifierKeys { get { return GetValue<Keys>(); } set { SetValue(value); } }
 		public bool ShowToolTip { get { return GetValue<bool>(); } set { SetValue(value); } }

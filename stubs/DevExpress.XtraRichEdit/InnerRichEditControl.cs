@@ -2,12 +2,9 @@
 using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit.Layout;
 
-namespace DevExpress.XtraRichEdit
-{
-	public class InnerRichEditControl : InnerRichEditDocumentServer, IPrintable
-	{
-		public CommentViewInfo GetCommentViewInfoFromCaretPosition(CommentCaretPosition caretPosition)
-		{
+namespace DevExpress.XtraRichEdit {
+	public class InnerRichEditControl : InnerRichEditDocumentServer, IPrintable {
+		public CommentViewInfo GetCommentViewInfoFromCaretPosition(CommentCaretPosition caretPosition) {
 			return null;
 		}
 	}

@@ -1,8 +1,6 @@
 // Stand-in for the engine's paste mode of unstyled RTF: only the members the library names.
-namespace DevExpress.XtraRichEdit
-{
-	public enum PasteMode
-	{
+namespace DevExpress.XtraRichEdit {
+	public enum PasteMode {
 		KeepSourceFormatting
 	}
 }

@@ -1,8 +1,6 @@
 // Stand-in for the engine's kind of print preview form: only the members the library names.
-namespace DevExpress.XtraRichEdit
-{
-	public enum PrintPreviewFormKind
-	{
+namespace DevExpress.XtraRichEdit {
+	public enum PrintPreviewFormKind {
 		Standard,
 		Ribbon
 	}

@@ -1,10 +1,8 @@
 // Stand-in for the engine's range permission options: plain properties kept by BaseOptions, only those the library uses.
 using System.Drawing;
 
-namespace DevExpress.XtraRichEdit
-{
-	public class RangePermissionOptions : RichEditNotificationOptions
-	{
+namespace DevExpress.XtraRichEdit {
+	public class RangePermissionOptions : RichEditNotificationOptions {
 		public Color BracketsColor { get { return GetValue<Color>(); } set { SetValue(value); } }
 		public Color HighlightBracketsColor { get { return GetValue<Color>(); } set { SetValue(value); } }
 		public Color HighlightColor { get { return GetValue<Color>(); } set { SetValue(value); } }

@@ -1,8 +1,6 @@
 // Stand-in for the engine's mail merge options: plain properties kept by BaseOptions, only those the library uses.
-namespace DevExpress.XtraRichEdit
-{
-	public class RichEditMailMergeOptions : RichEditNotificationOptions
-	{
+namespace DevExpress.XtraRichEdit {
+	public class RichEditMailMergeOptions : RichEditNotificationOptions {
 		public int ActiveRecord { get { return GetValue<int>(); } set { SetValue(value); } }
 		public MailMergeCustomSeparators CustomSeparators { get; } = new MailMergeCustomSeparators();
 		public string DataMember { get { return GetValue<string>(); } set { SetValue(value); } }

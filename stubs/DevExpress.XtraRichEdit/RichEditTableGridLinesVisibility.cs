@@ -1,8 +1,6 @@
 // Stand-in for the engine's visibility of table grid lines: only the members the library names.
-namespace DevExpress.XtraRichEdit
-{
-	public enum RichEditTableGridLinesVisibility
-	{
+namespace DevExpress.XtraRichEdit {
+	public enum RichEditTableGridLinesVisibility {
 		Auto
 	}
 }

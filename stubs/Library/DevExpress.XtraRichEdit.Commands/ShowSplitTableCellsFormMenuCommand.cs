@@ -1,11 +1,8 @@
 // Stand-in for the engine's ShowSplitTableCellsFormMenuCommand: a constructor only.
-namespace DevExpress.XtraRichEdit.Commands
-{
-	public class ShowSplitTableCellsFormMenuCommand : ShowSplitTableCellsFormCommand
-	{
+namespace DevExpress.XtraRichEdit.Commands {
+	public class ShowSplitTableCellsFormMenuCommand : ShowSplitTableCellsFormCommand {
 		public ShowSplitTableCellsFormMenuCommand(IRichEditControl control)
-			: base(control)
-		{
+			: base(control) {
 		}
 	}
 }
