@@ -1,4 +1,4 @@
 // Stand-in for the engine's kinds of view.
 namespace DevExpress.XtraRichEdit {
-	public enum RichEditViewType { Simple }
+	public enum RichEditViewType { Simple, Draft, PrintLayout, ReadingLayout }
 }
