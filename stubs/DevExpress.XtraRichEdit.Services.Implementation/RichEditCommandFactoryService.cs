@@ -3,9 +3,10 @@ using DevExpress.XtraRichEdit.Commands;
 
 namespace DevExpress.XtraRichEdit.Services.Implementation {
 	public class RichEditCommandFactoryService : IRichEditCommandFactoryService {
+		readonly RichEditCommandRepository<IRichEditControl> commandRepository = new RichEditCommandRepository<IRichEditControl>();
 		public RichEditCommandFactoryService(IRichEditControl control) {
 		}
-		public RichEditCommandRepository<IRichEditControl> CommandRepository { get { return null; } }
+		public RichEditCommandRepository<IRichEditControl> CommandRepository { get { return commandRepository; } }
 		public virtual RichEditCommand CreateCommand(RichEditCommandId commandId) {
 			return null;
 		}

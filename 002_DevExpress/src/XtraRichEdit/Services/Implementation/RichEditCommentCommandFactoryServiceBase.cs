@@ -7,7 +7,8 @@ namespace DevExpress.XtraRichEdit.Services.Implementation {
 	#region RichEditCommentCommandFactoryServiceBase
 	/// <summary>
 	/// Base of the two comment factories. It keeps the comment control, the main control and the
-	/// plain service, and sends every id that a factory does not handle to the plain service.
+	/// plain service. An id that a factory does not handle is built for the comment control from the
+	/// holder's repository, else by the plain service.
 	/// </summary>
 	public abstract class RichEditCommentCommandFactoryServiceBase : IRichEditCommandFactoryService {
 		static readonly RichEditCommentCommandRepositoryHolder repositoryHolder = new RichEditCommentCommandRepositoryHolder();
@@ -23,7 +24,8 @@ namespace DevExpress.XtraRichEdit.Services.Implementation {
 		protected RichEditControl MainControl { get { return control; } }
 		protected RichEditCommandFactoryService Service { get { return service; } }
 		public virtual RichEditCommand CreateCommand(RichEditCommandId commandId) {
-			return Service.CreateCommand(commandId);
+			RichEditCommand command = repositoryHolder.CommandRepository.GetCommand(commandId, CommentControl, () => null);
+			return command ?? Service.CreateCommand(commandId);
 		}
 		public abstract RichEditCommand CreateSharedCommand(RichEditCommandId commandId);
 		protected ConstructorInfo GetConstructorInfo(Type commandType) {
