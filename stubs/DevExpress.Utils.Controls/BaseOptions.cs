@@ -1,4 +1,4 @@
-// Stand-in for the engine's base of all options: keeps the property values, raises Changed, batches changes, resets.
+// Stand-in for the engine's base of all options: keeps the property values, raises Changed, batches changes, resets to the declared defaults.
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -6,8 +6,10 @@ using System.Runtime.CompilerServices;
 namespace DevExpress.Utils.Controls {
 	/// <summary>
 	/// Properties of the options below keep their values here by name; a value never set is the
-	/// default of its type, which is the value the object was created with. A new value raises
-	/// Changed at once, or once at the EndUpdate that closes the outermost BeginUpdate.
+	/// default the property passes to GetValue (the one its wrapper declares), which is the value
+	/// the object was created with and the one Reset returns to. A new value (any value set over
+	/// one never set) raises Changed at once, or once at the EndUpdate that closes the outermost
+	/// BeginUpdate.
 	/// </summary>
 	public abstract class BaseOptions {
 		readonly Dictionary<string, object> values = new Dictionary<string, object>();
@@ -16,13 +18,14 @@ namespace DevExpress.Utils.Controls {
 
 		public event EventHandler<BaseOptionChangedEventArgs> Changed;
 
-		protected T GetValue<T>([CallerMemberName] string name = null) {
+		protected T GetValue<T>(T defaultValue = default(T), [CallerMemberName] string name = null) {
 			object value;
-			return values.TryGetValue(name, out value) ? (T)value : default(T);
+			return values.TryGetValue(name, out value) ? (T)value : defaultValue;
 		}
 
 		protected void SetValue<T>(T value, [CallerMemberName] string name = null) {
-			if (Equals(GetValue<T>(name), value))
+			object stored;
+			if (values.TryGetValue(name, out stored) && Equals(stored, value))
 				return;
 			values[name] = value;
 			OnChanged();

@@ -2,6 +2,6 @@
 namespace DevExpress.XtraRichEdit.Export {
 	public abstract class DocumentExporterOptions : RichEditNotificationOptions {
 		public DocumentPropertyNames ExportedDocumentProperties { get { return GetValue<DocumentPropertyNames>(); } set { SetValue(value); } }
-		public string TargetUri { get { return GetValue<string>(); } set { SetValue(value); } }
+		public string TargetUri { get { return GetValue(string.Empty); } set { SetValue(value); } }
 	}
 }

@@ -3,10 +3,10 @@ using System.Text;
 
 namespace DevExpress.XtraRichEdit.Import {
 	public class HtmlDocumentImporterOptions : DocumentImporterOptions {
-		public bool AsyncImageLoading { get { return GetValue<bool>(); } set { SetValue(value); } }
-		public bool AutoDetectEncoding { get { return GetValue<bool>(); } set { SetValue(value); } }
-		public Encoding Encoding { get { return GetValue<Encoding>(); } set { SetValue(value); } }
-		public int FontScalingDpiValue { get { return GetValue<int>(); } set { SetValue(value); } }
+		public bool AsyncImageLoading { get { return GetValue(true); } set { SetValue(value); } }
+		public bool AutoDetectEncoding { get { return GetValue(true); } set { SetValue(value); } }
+		public virtual Encoding Encoding { get { return GetValue(Encoding.UTF8); } set { SetValue(value); } }
+		public int FontScalingDpiValue { get { return GetValue(-1); } set { SetValue(value); } }
 		public bool IgnoreFloatProperty { get { return GetValue<bool>(); } set { SetValue(value); } }
 		public bool IgnoreMetaCharset { get { return GetValue<bool>(); } set { SetValue(value); } }
 		public bool ReplaceSpaceWithNonBreakingSpaceInsidePre { get { return GetValue<bool>(); } set { SetValue(value); } }

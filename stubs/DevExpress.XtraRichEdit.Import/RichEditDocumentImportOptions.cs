@@ -1,7 +1,7 @@
 // Stand-in for the engine's import options: a child options object per format and the fallback format kept by BaseOptions.
 namespace DevExpress.XtraRichEdit.Import {
 	public class RichEditDocumentImportOptions : RichEditNotificationOptions {
-		public DocumentFormat FallbackFormat { get { return GetValue<DocumentFormat>(); } set { SetValue(value); } }
+		public DocumentFormat FallbackFormat { get { return GetValue(DocumentFormat.PlainText); } set { SetValue(value); } }
 		public RtfDocumentImporterOptions Rtf { get; } = new RtfDocumentImporterOptions();
 		public PlainTextDocumentImporterOptions PlainText { get; } = new PlainTextDocumentImporterOptions();
 		public HtmlDocumentImporterOptions Html { get; } = new HtmlDocumentImporterOptions();

@@ -2,8 +2,8 @@
 namespace DevExpress.XtraRichEdit {
 	public class AutoCorrectOptions : RichEditNotificationOptions {
 		public bool CorrectTwoInitialCapitals { get { return GetValue<bool>(); } set { SetValue(value); } }
-		public bool DetectUrls { get { return GetValue<bool>(); } set { SetValue(value); } }
-		public bool ReplaceTextAsYouType { get { return GetValue<bool>(); } set { SetValue(value); } }
+		public bool DetectUrls { get { return GetValue(true); } set { SetValue(value); } }
+		public bool ReplaceTextAsYouType { get { return GetValue(true); } set { SetValue(value); } }
 		public bool UseSpellCheckerSuggestions { get { return GetValue<bool>(); } set { SetValue(value); } }
 	}
 }

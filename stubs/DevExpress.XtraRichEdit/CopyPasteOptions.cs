@@ -4,6 +4,6 @@ namespace DevExpress.XtraRichEdit {
 		public InsertOptions InsertOptions { get { return GetValue<InsertOptions>(); } set { SetValue(value); } }
 		public bool MaintainDocumentSectionSettings { get { return GetValue<bool>(); } set { SetValue(value); } }
 		public PasteMode PasteUnstyledRtfMode { get { return GetValue<PasteMode>(); } set { SetValue(value); } }
-		public InsertOptions TabInsertOptions { get { return GetValue<InsertOptions>(); } set { SetValue(value); } }
+		public InsertOptions TabInsertOptions { get { return GetValue(InsertOptions.MatchDestinationFormatting); } set { SetValue(value); } }
 	}
 }

@@ -3,8 +3,8 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraRichEdit {
 	public class HyperlinkOptions : RichEditNotificationOptions {
-		public bool EnableUriCorrection { get { return GetValue<bool>(); } set { SetValue(value); } }
-		public Keys ModifierKeys { get { return GetValue<Keys>(); } set { SetValue(value); } }
-		public bool ShowToolTip { get { return GetValue<bool>(); } set { SetValue(value); } }
+		public bool EnableUriCorrection { get { return GetValue(true); } set { SetValue(value); } }
+		public Keys ModifierKeys { get { return GetValue(Keys.Control); } set { SetValue(value); } }
+		public bool ShowToolTip { get { return GetValue(true); } set { SetValue(value); } }
 	}
 }
