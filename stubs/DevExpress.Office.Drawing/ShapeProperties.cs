@@ -2,12 +2,16 @@
 using DevExpress.XtraRichEdit.Model;
 namespace DevExpress.Office.Drawing {
 	public class ShapeProperties {
-		public Transform2D Transform2D { get { return null; } }
-		public DocumentModel DocumentModel { get { return null; } }
+		public ShapeProperties(DocumentModel documentModel) {
+			DocumentModel = documentModel;
+			Transform2D = new Transform2D(documentModel);
+		}
+		public Transform2D Transform2D { get; }
+		public DocumentModel DocumentModel { get; }
 		public ShapePreset ShapeType { get; set; }
 		public Outline Outline { get; set; }
 		public IDrawingFill Fill { get; set; }
-		public DrawingEffectStyle EffectStyle { get { return null; } }
+		public DrawingEffectStyle EffectStyle { get; } = new DrawingEffectStyle();
 		public bool IsConnectionShape() {
 			return false;
 		}

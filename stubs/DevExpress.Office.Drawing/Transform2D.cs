@@ -3,10 +3,11 @@ using DevExpress.XtraRichEdit.Model;
 namespace DevExpress.Office.Drawing {
 	public class Transform2D {
 		public Transform2D(DocumentModel documentModel) {
+			DocumentModel = documentModel;
 		}
 		public bool FlipH { get { return false; } }
 		public bool FlipV { get { return false; } }
-		public DocumentModel DocumentModel { get { return null; } }
+		public DocumentModel DocumentModel { get; }
 		public int OffsetX { get { return 0; } }
 		public int OffsetY { get { return 0; } }
 		public int Cx { get { return 0; } }

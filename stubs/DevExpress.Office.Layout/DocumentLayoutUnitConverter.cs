@@ -1,10 +1,11 @@
-// Stand-in for the engine's layout unit converter: only the members the library calls.
+// Small working replacement for the engine's layout unit converter: layout units are 1/300 inch, shown at 96 pixels an inch.
 namespace DevExpress.Office.Layout {
 	public class DocumentLayoutUnitConverter {
+		const float LayoutUnitsPerInch = 300;
 		public float ScreenDpiX { get { return 96; } }
 		public float ScreenDpiY { get { return 96; } }
 		public float LayoutUnitsToPixelsF(float value) {
-			return value;
+			return value * ScreenDpiX / LayoutUnitsPerInch;
 		}
 	}
 }

@@ -22,7 +22,7 @@ namespace DevExpress.XtraRichEdit.Commands {
 			return false;
 		}
 		public virtual ICommandUIState CreateDefaultCommandUIState() {
-			return null;
+			return new DefaultCommandUIState();
 		}
 		public virtual void UpdateUIState(ICommandUIState state) {
 		}

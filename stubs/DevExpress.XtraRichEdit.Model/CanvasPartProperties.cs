@@ -4,6 +4,6 @@ namespace DevExpress.XtraRichEdit.Model {
 	public class CanvasPartProperties {
 		public Outline Outline { get { return null; } }
 		public IDrawingFill Fill { get { return null; } }
-		public ContainerEffect EffectProperties { get { return null; } }
+		public ContainerEffect EffectProperties { get; } = new ContainerEffect();
 	}
 }

@@ -7,17 +7,23 @@ namespace DevExpress.XtraRichEdit.Model {
 		readonly DocumentHistory history = new DocumentHistory();
 		readonly SectionCollection sections = new SectionCollection();
 		readonly TableStyleCollection tableStyles = new TableStyleCollection();
-		readonly PieceTable mainPieceTable = new PieceTable();
+		readonly PieceTable mainPieceTable;
+		readonly Selection selection = new Selection();
 		readonly DocumentModelUnitConverter unitConverter = new DocumentModelUnitConverter();
-		public PieceTable ActivePieceTable { get { return null; } }
+		readonly DocumentLayoutUnitConverter layoutUnitConverter = new DocumentLayoutUnitConverter();
+		readonly DocumentModelUnitToLayoutUnitConverter toDocumentLayoutUnitConverter = new DocumentModelUnitToLayoutUnitConverter();
+		public DocumentModel() {
+			mainPieceTable = new PieceTable(this);
+		}
+		public PieceTable ActivePieceTable { get { return mainPieceTable; } }
 		public PieceTable MainPieceTable { get { return mainPieceTable; } }
 		public DocumentHistory History { get { return history; } }
-		public Selection Selection { get { return null; } }
+		public Selection Selection { get { return selection; } }
 		public SectionCollection Sections { get { return sections; } }
 		public TableStyleCollection TableStyles { get { return tableStyles; } }
 		public DocumentModelUnitConverter UnitConverter { get { return unitConverter; } }
-		public DocumentLayoutUnitConverter LayoutUnitConverter { get { return null; } }
-		public DocumentModelUnitToLayoutUnitConverter ToDocumentLayoutUnitConverter { get { return null; } }
+		public DocumentLayoutUnitConverter LayoutUnitConverter { get { return layoutUnitConverter; } }
+		public DocumentModelUnitToLayoutUnitConverter ToDocumentLayoutUnitConverter { get { return toDocumentLayoutUnitConverter; } }
 		public void BeginUpdate() {
 		}
 		public void EndUpdate() {

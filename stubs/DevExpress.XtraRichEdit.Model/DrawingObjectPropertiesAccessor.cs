@@ -4,6 +4,6 @@ namespace DevExpress.XtraRichEdit.Model {
 	public class DrawingObjectPropertiesAccessor {
 		public DrawingObjectPropertiesAccessor(IDrawingObject drawingObject) {
 		}
-		public Transform2D Transform2D { get { return null; } }
+		public Transform2D Transform2D { get; } = new Transform2D(null);
 	}
 }

@@ -2,10 +2,15 @@
 using DevExpress.Office.Drawing;
 namespace DevExpress.XtraRichEdit.Model {
 	public class GroupShapeProperties {
-		public Transform2D Transform2D { get { return null; } }
-		public Transform2D ChildTransform2D { get { return null; } }
-		public DocumentModel DocumentModel { get { return null; } }
-		public DrawingEffectStyle EffectStyle { get { return null; } }
+		public GroupShapeProperties(DocumentModel documentModel) {
+			DocumentModel = documentModel;
+			Transform2D = new Transform2D(documentModel);
+			ChildTransform2D = new Transform2D(documentModel);
+		}
+		public Transform2D Transform2D { get; }
+		public Transform2D ChildTransform2D { get; }
+		public DocumentModel DocumentModel { get; }
+		public DrawingEffectStyle EffectStyle { get; } = new DrawingEffectStyle();
 		public IDrawingFill Fill { get { return null; } }
 	}
 }

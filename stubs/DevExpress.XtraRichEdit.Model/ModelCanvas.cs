@@ -3,9 +3,12 @@ using System.Collections.Generic;
 namespace DevExpress.XtraRichEdit.Model {
 	public class ModelCanvas : IDrawingObject {
 		public IEnumerable<IDrawingObject> Items { get { return new IDrawingObject[0]; } }
-		public CanvasPartProperties Whole { get { return null; } }
-		public CanvasPartProperties Background { get { return null; } }
-		public PieceTable PieceTable { get { return null; } }
+		public ModelCanvas(PieceTable pieceTable) {
+			PieceTable = pieceTable;
+		}
+		public CanvasPartProperties Whole { get; } = new CanvasPartProperties();
+		public CanvasPartProperties Background { get; } = new CanvasPartProperties();
+		public PieceTable PieceTable { get; }
 		public void Accept(IDrawingObjectVisitor visitor) {
 			visitor.Visit(this);
 		}

@@ -3,8 +3,12 @@ using System.Collections.Generic;
 namespace DevExpress.XtraRichEdit.Model {
 	public class ModelGroup : IDrawingObject {
 		public IEnumerable<IDrawingObject> Items { get { return new IDrawingObject[0]; } }
-		public GroupShapeProperties GroupShapeProperties { get { return null; } }
-		public PieceTable PieceTable { get { return null; } }
+		public ModelGroup(PieceTable pieceTable) {
+			PieceTable = pieceTable;
+			GroupShapeProperties = new GroupShapeProperties(pieceTable.DocumentModel);
+		}
+		public GroupShapeProperties GroupShapeProperties { get; }
+		public PieceTable PieceTable { get; }
 		public float CalculateChildScaleX(float width) {
 			return 1;
 		}

@@ -3,11 +3,15 @@ using System.Drawing;
 using DevExpress.Office.Drawing;
 namespace DevExpress.XtraRichEdit.Model {
 	public class ModelPicture : IDrawingObject {
-		public ShapeProperties ShapeProperties { get { return null; } }
-		public IDrawingFill BlipFill { get { return null; } }
-		public PieceTable PieceTable { get { return null; } }
+		public ModelPicture(PieceTable pieceTable) {
+			PieceTable = pieceTable;
+			ShapeProperties = new ShapeProperties(pieceTable.DocumentModel);
+		}
+		public ShapeProperties ShapeProperties { get; }
+		public IDrawingFill BlipFill { get; } = new DrawingBlipFill();
+		public PieceTable PieceTable { get; }
 		public ModelShapeCustomGeometry GetCalculatedGeometry(Size size) {
-			return null;
+			return new ModelShapeCustomGeometry();
 		}
 		public void Accept(IDrawingObjectVisitor visitor) {
 			visitor.Visit(this);

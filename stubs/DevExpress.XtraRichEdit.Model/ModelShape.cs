@@ -2,7 +2,7 @@
 using System.Drawing;
 namespace DevExpress.XtraRichEdit.Model {
 	public class ModelShape : ModelShapeBase {
-		public ModelShape(PieceTable pieceTable) {
+		public ModelShape(PieceTable pieceTable) : base(pieceTable) {
 		}
 		public ShapeTextBox TextBox { get { return null; } }
 		public Rectangle CalculateTextBounds(Rectangle bounds) {

@@ -3,11 +3,16 @@ using System.Drawing;
 using DevExpress.Office.Drawing;
 namespace DevExpress.XtraRichEdit.Model {
 	public abstract class ModelShapeBase : IDrawingObject {
-		public ShapeProperties ShapeProperties { get { return null; } }
-		public ShapeStyle ShapeStyle { get { return null; } }
-		public PieceTable PieceTable { get { return null; } }
+		protected ModelShapeBase(PieceTable pieceTable) {
+			PieceTable = pieceTable;
+			ShapeProperties = new ShapeProperties(pieceTable.DocumentModel);
+			ShapeStyle = new ShapeStyle(pieceTable.DocumentModel);
+		}
+		public ShapeProperties ShapeProperties { get; }
+		public ShapeStyle ShapeStyle { get; }
+		public PieceTable PieceTable { get; }
 		public ModelShapeCustomGeometry GetCalculatedGeometry(Size size) {
-			return null;
+			return new ModelShapeCustomGeometry();
 		}
 		public abstract void Accept(IDrawingObjectVisitor visitor);
 	}

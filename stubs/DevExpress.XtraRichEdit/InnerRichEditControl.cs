@@ -5,7 +5,7 @@ using DevExpress.XtraRichEdit.Layout;
 namespace DevExpress.XtraRichEdit {
 	public class InnerRichEditControl : InnerRichEditDocumentServer, IPrintable {
 		public CommentViewInfo GetCommentViewInfoFromCaretPosition(CommentCaretPosition caretPosition) {
-			return null;
+			return new CommentViewInfo();
 		}
 	}
 }

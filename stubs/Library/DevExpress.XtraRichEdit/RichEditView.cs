@@ -14,7 +14,7 @@ namespace DevExpress.XtraRichEdit {
 			this.control = control;
 		}
 		public IRichEditControl Control { get { return control; } }
-		public DocumentModel DocumentModel { get { return null; } }
+		public DocumentModel DocumentModel { get { return control.InnerControl.DocumentModel; } }
 		public CaretPosition CaretPosition { get { return null; } }
 		public Padding Padding {
 			get { return padding; }
