@@ -1,4 +1,3 @@
-// Stand-in for the engine's view info base of groups and canvases: only the members the library calls.
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Media;

@@ -1,4 +1,3 @@
-// Stand-in for an entry of the style gallery.
 namespace DevExpress.Xpf.RichEdit.UI {
 	public interface IStyleItem {
 	}

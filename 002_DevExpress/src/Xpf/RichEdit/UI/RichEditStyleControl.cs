@@ -1,4 +1,3 @@
-// Stand-in for the style gallery's inner control.
 using System.Windows.Controls;
 
 namespace DevExpress.Xpf.RichEdit.UI {

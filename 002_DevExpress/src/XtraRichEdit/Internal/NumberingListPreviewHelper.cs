@@ -1,4 +1,3 @@
-// Stand-in for the engine's numbering preview builder: it makes no previews.
 using System;
 using System.Collections.Generic;
 using DevExpress.Xpf.RichEdit.View.Native;

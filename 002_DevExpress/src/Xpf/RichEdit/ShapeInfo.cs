@@ -1,4 +1,3 @@
-// Stand-in for the engine's view info of one shape in a group or canvas: only the members the library calls.
 using System.Windows;
 using System.Windows.Media;
 namespace DevExpress.Xpf.RichEdit {

@@ -1,4 +1,3 @@
-// Stand-in for the editor's style gallery: the two factory methods its table gallery overrides.
 using System.Windows.Controls;
 using DevExpress.XtraRichEdit.Model;
 
