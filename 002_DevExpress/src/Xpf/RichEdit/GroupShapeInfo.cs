@@ -207,8 +207,9 @@ namespace DevExpress.Xpf.RichEdit {
 				Rect transformedGeometryBounds = shapeInfo.GetTransformedGeometryBounds();
 				Rect boundsWithOffset = shapeInfo.GetBoundsWithOffset();
 				groupShapeInfo.UpdateTransformedBounds(transformedGeometryBounds, boundsWithOffset.TopLeft);
-				shapeInfo.Update(groupShapeInfo, boundsWithOffset);
 			}
+			foreach (ShapeInfo shapeInfo in shapeInfos)
+				shapeInfo.Update(groupShapeInfo, shapeInfo.GetBoundsWithOffset());
 		}
 		public void Visit(ModelPicture picture) {
 			Rect bounds = CalculateDrawingBounds(picture);

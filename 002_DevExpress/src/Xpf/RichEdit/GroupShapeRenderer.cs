@@ -21,8 +21,10 @@ namespace DevExpress.Xpf.RichEdit {
 		}
 		/// <summary>
 		/// The container's own shape, if it has one, comes first and so lies beneath its children.
-		/// A nested group draws into a visual of its own, placed and turned by the group's
-		/// transform; the outermost container's transform is left to the caller.
+		/// The shapes are placed from the corner of the area the container covers, so they are
+		/// drawn into a visual put at that corner. A nested group draws into a visual of its own,
+		/// placed and turned by the group's transform; the outermost container's transform is left
+		/// to the caller. The fill reaches a nested group in the group's own frame.
 		/// </summary>
 		static void RenderContainer(GroupShapeInfoProvider provider, ContainerDrawingObjectViewInfo info, VisualCollection children, GroupFill parentFill, List<IDrawingEffect> parentEffects, bool renderEffects) {
 			GroupFill fill = info.CalculateFill(parentFill);
@@ -30,20 +32,41 @@ namespace DevExpress.Xpf.RichEdit {
 			if (parentEffects != null)
 				effects.AddRange(parentEffects);
 			effects.AddRange(info.GroupEffects);
+			Rect covered = info.TransformedBounds;
+			ContainerVisual content = new ContainerVisual();
+			content.Offset = new Vector(covered.X, covered.Y);
+			children.Add(content);
+			GroupFill contentFill = MoveFill(fill, new Matrix(1, 0, 0, 1, -covered.X, -covered.Y));
 			if (info.CreateShape() != null)
-				RenderShape(provider.GetNextInfo(), children, null, effects, renderEffects);
+				RenderShape(provider.GetNextInfo(), content.Children, null, effects, renderEffects);
 			foreach (IDrawingObject drawingObject in info.DrawingObjects) {
 				if (drawingObject is ModelGroup) {
 					ContainerDrawingObjectViewInfo groupInfo = provider.GetNextGroupInfo();
 					ContainerVisual groupVisual = new ContainerVisual();
-					RenderContainer(provider, groupInfo, groupVisual.Children, fill, effects, renderEffects);
+					Matrix toGroup = new Matrix(1, 0, 0, 1, -groupInfo.Bounds.X, -groupInfo.Bounds.Y);
+					Matrix groupTransform = groupInfo.Transform;
+					if (groupTransform.HasInverse) {
+						groupTransform.Invert();
+						toGroup.Append(groupTransform);
+					}
+					RenderContainer(provider, groupInfo, groupVisual.Children, MoveFill(fill, toGroup), effects, renderEffects);
 					groupVisual.Transform = new MatrixTransform(groupInfo.Transform);
-					groupVisual.Offset = new Vector(groupInfo.Bounds.X, groupInfo.Bounds.Y);
-					children.Add(groupVisual);
+					groupVisual.Offset = new Vector(groupInfo.Bounds.X - covered.X, groupInfo.Bounds.Y - covered.Y);
+					content.Children.Add(groupVisual);
 				}
 				else
-					RenderShape(provider.GetNextInfo(), children, fill, effects, renderEffects);
+					RenderShape(provider.GetNextInfo(), content.Children, contentFill, effects, renderEffects);
 			}
+		}
+		/// <summary>
+		/// The fill's bounds in another frame; a turned frame gets the box around them.
+		/// </summary>
+		static GroupFill MoveFill(GroupFill fill, Matrix matrix) {
+			if (fill == null)
+				return null;
+			Rect bounds = fill.Bounds;
+			bounds.Transform(matrix);
+			return new GroupFill(fill.Brush, bounds);
 		}
 		/// <summary>
 		/// A shape that takes the group fill is painted with the group's brush, and the effects of
@@ -52,13 +75,38 @@ namespace DevExpress.Xpf.RichEdit {
 		static void RenderShape(ShapeInfo shapeInfo, VisualCollection children, GroupFill fill, List<IDrawingEffect> groupEffects, bool renderEffects) {
 			DrawingRendererBase renderer = shapeInfo.Renderer;
 			if (fill != null && renderer.ApplyGroupFill)
-				renderer.Brush = fill.Brush;
+				renderer.Brush = GetGroupBrush(fill, shapeInfo);
 			if (renderEffects && groupEffects.Count > 0)
 				renderer.PopulateEffects(renderer.EffectVisitor, new List<IDrawingEffect>(groupEffects));
 			ContainerVisual visual = renderer.CreateVisual(renderEffects);
 			visual.Transform = new MatrixTransform(shapeInfo.TransformMatrix);
 			visual.Offset = new Vector(shapeInfo.Bounds.X, shapeInfo.Bounds.Y);
 			children.Add(visual);
+		}
+		/// <summary>
+		/// The group's brush, which fills a shape's own box, is stretched over the group's bounds
+		/// seen from the shape (undoing the shape's place and transform), so the children of a
+		/// group show parts of one gradient or picture rather than each a whole one. A solid brush
+		/// is the same everywhere and is given as it is.
+		/// </summary>
+		static Brush GetGroupBrush(GroupFill fill, ShapeInfo shapeInfo) {
+			Brush brush = fill.Brush;
+			Rect shapeBounds = shapeInfo.Bounds;
+			Matrix shapeTransform = shapeInfo.TransformMatrix;
+			if (brush == null || brush is SolidColorBrush || shapeBounds.Width <= 0 || shapeBounds.Height <= 0 || !shapeTransform.HasInverse)
+				return brush;
+			shapeTransform.Invert();
+			Rect groupBounds = fill.Bounds;
+			// Brush space reaches the group's bounds in the container's frame, then takes the
+			// brush's own transform there, then comes back to the shape's place and turn.
+			Matrix mapping = new Matrix(groupBounds.Width / shapeBounds.Width, 0, 0, groupBounds.Height / shapeBounds.Height, groupBounds.X, groupBounds.Y);
+			if (brush.Transform != null)
+				mapping.Append(brush.Transform.Value);
+			mapping.Translate(-shapeBounds.X, -shapeBounds.Y);
+			mapping.Append(shapeTransform);
+			Brush result = brush.Clone();
+			result.Transform = new MatrixTransform(mapping);
+			return result;
 		}
 	}
 }
