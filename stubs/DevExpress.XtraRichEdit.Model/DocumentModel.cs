@@ -6,6 +6,7 @@ namespace DevExpress.XtraRichEdit.Model {
 	public class DocumentModel {
 		readonly DocumentHistory history = new DocumentHistory();
 		readonly SectionCollection sections = new SectionCollection();
+		readonly DocumentProperties documentProperties = new DocumentProperties();
 		readonly TableStyleCollection tableStyles = new TableStyleCollection();
 		readonly PieceTable mainPieceTable = new PieceTable();
 		readonly DocumentModelUnitConverter unitConverter = new DocumentModelUnitConverter();
@@ -14,6 +15,7 @@ namespace DevExpress.XtraRichEdit.Model {
 		public DocumentHistory History { get { return history; } }
 		public Selection Selection { get { return null; } }
 		public SectionCollection Sections { get { return sections; } }
+		public DocumentProperties DocumentProperties { get { return documentProperties; } }
 		public TableStyleCollection TableStyles { get { return tableStyles; } }
 		public DocumentModelUnitConverter UnitConverter { get { return unitConverter; } }
 		public DocumentLayoutUnitConverter LayoutUnitConverter { get { return null; } }

@@ -10,10 +10,14 @@ namespace DevExpress.Xpf.RichEdit.Views {
 		}
 		public RichEditControl Control { get { return (RichEditControl)view.Control; } }
 		/// <summary>
-		/// Pages are drawn on white.
+		/// Pages are drawn in the page colour of the view's document, or on white when the
+		/// document sets none.
 		/// </summary>
 		public static Brush GetPageBackgroundColor(IXpfRichEditView view) {
-			return Brushes.White;
+			System.Drawing.Color pageBackColor = view.Adapter.Control.DocumentModel.DocumentProperties.PageBackColor;
+			if (pageBackColor.IsEmpty)
+				return Brushes.White;
+			return new SolidColorBrush(pageBackColor.ToMediaColor());
 		}
 	}
 }

@@ -1,9 +1,16 @@
+using System;
 using System.Windows.Controls;
 namespace DevExpress.Xpf.RichEdit.Controls.Internal {
 	/// <summary>
 	/// The horizontal ruler; InnerIsVisible tells whether it is shown.
 	/// </summary>
-	public class HorizontalRulerControl : Control {
+	public class HorizontalRulerControl : Control, DevExpress.XtraRichEdit.IRulerControl {
 		public bool InnerIsVisible { get; set; }
+		/// <summary>
+		/// The ruler's rendered height, rounded up to whole pixels.
+		/// </summary>
+		public int GetRulerSizeInPixels() {
+			return (int)Math.Ceiling(ActualHeight);
+		}
 	}
 }
