@@ -7,6 +7,7 @@ namespace DevExpress.XtraRichEdit.Model {
 		readonly DocumentHistory history = new DocumentHistory();
 		readonly SectionCollection sections = new SectionCollection();
 		readonly DocumentProperties documentProperties = new DocumentProperties();
+		readonly System.Collections.Generic.List<AbstractNumberingList> abstractNumberingLists = new System.Collections.Generic.List<AbstractNumberingList>();
 		readonly TableStyleCollection tableStyles = new TableStyleCollection();
 		readonly PieceTable mainPieceTable = new PieceTable();
 		readonly DocumentModelUnitConverter unitConverter = new DocumentModelUnitConverter();
@@ -16,6 +17,7 @@ namespace DevExpress.XtraRichEdit.Model {
 		public Selection Selection { get { return null; } }
 		public SectionCollection Sections { get { return sections; } }
 		public DocumentProperties DocumentProperties { get { return documentProperties; } }
+		public System.Collections.Generic.List<AbstractNumberingList> AbstractNumberingLists { get { return abstractNumberingLists; } }
 		public TableStyleCollection TableStyles { get { return tableStyles; } }
 		public DocumentModelUnitConverter UnitConverter { get { return unitConverter; } }
 		public DocumentLayoutUnitConverter LayoutUnitConverter { get { return null; } }

@@ -1,6 +1,6 @@
 // Stand-in for the engine's table styles of a document.
 namespace DevExpress.XtraRichEdit.Model {
-	public class TableStyleCollection {
+	public class TableStyleCollection : System.Collections.Generic.List<TableStyle> {
 		public TableStyle GetStyleByName(string name) {
 			return null;
 		}
