@@ -6,6 +6,8 @@ namespace DevExpress.XtraRichEdit.Model {
 	public class DocumentModel {
 		readonly DocumentHistory history = new DocumentHistory();
 		readonly SectionCollection sections = new SectionCollection();
+		readonly DocumentProperties documentProperties = new DocumentProperties();
+		readonly System.Collections.Generic.List<AbstractNumberingList> abstractNumberingLists = new System.Collections.Generic.List<AbstractNumberingList>();
 		readonly TableStyleCollection tableStyles = new TableStyleCollection();
 		readonly PieceTable mainPieceTable;
 		readonly Selection selection = new Selection();
@@ -20,6 +22,8 @@ namespace DevExpress.XtraRichEdit.Model {
 		public DocumentHistory History { get { return history; } }
 		public Selection Selection { get { return selection; } }
 		public SectionCollection Sections { get { return sections; } }
+		public DocumentProperties DocumentProperties { get { return documentProperties; } }
+		public System.Collections.Generic.List<AbstractNumberingList> AbstractNumberingLists { get { return abstractNumberingLists; } }
 		public TableStyleCollection TableStyles { get { return tableStyles; } }
 		public DocumentModelUnitConverter UnitConverter { get { return unitConverter; } }
 		public DocumentLayoutUnitConverter LayoutUnitConverter { get { return layoutUnitConverter; } }
