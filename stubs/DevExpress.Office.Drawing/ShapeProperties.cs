@@ -2,8 +2,10 @@
 using DevExpress.XtraRichEdit.Model;
 namespace DevExpress.Office.Drawing {
 	public class ShapeProperties {
-		public ShapeProperties(DocumentModel documentModel) {
+		readonly bool isConnectionShape;
+		public ShapeProperties(DocumentModel documentModel, bool isConnectionShape = false) {
 			DocumentModel = documentModel;
+			this.isConnectionShape = isConnectionShape;
 			Transform2D = new Transform2D(documentModel);
 		}
 		public Transform2D Transform2D { get; }
@@ -13,7 +15,7 @@ namespace DevExpress.Office.Drawing {
 		public IDrawingFill Fill { get; set; }
 		public DrawingEffectStyle EffectStyle { get; } = new DrawingEffectStyle();
 		public bool IsConnectionShape() {
-			return false;
+			return isConnectionShape;
 		}
 	}
 }

@@ -7,8 +7,11 @@ namespace DevExpress.XtraRichEdit.Commands {
 		public static Table GetSourceTable(DocumentModel documentModel) {
 			return null;
 		}
+		// From the style's id and name; 0 for no style.
 		public static int CalculateHash(TableStyle style) {
-			return 0;
+			if (style == null)
+				return 0;
+			return unchecked((style.StyleId ?? string.Empty).GetHashCode() * 31 + (style.StyleName ?? string.Empty).GetHashCode());
 		}
 		public static Bitmap CreateBitmap(DocumentModel documentModel, Table sourceTable, StyleFormattingBase style, int width, int height, int columnWidth, int rowHeight) {
 			return new Bitmap(width, height);

@@ -19,14 +19,18 @@ namespace DevExpress.XtraRichEdit.Forms {
 		public void ApplyChanges(AbstractNumberingList source) {
 		}
 		public void ShowCustomizeForm(AbstractNumberingList source, Action<AbstractNumberingList, ListLevelCollection<ListLevel>> showCustomizeForm) {
+			showCustomizeForm(source, source.Levels);
 		}
+		// The list starts at 1; the changes are applied when the form is closed with OK.
 		public void ShowNumberingListFormCore(AbstractNumberingList source, ListLevelCollection<ListLevel> listLevels, bool multiLevels, Func<ListLevelCollection<ListLevel>, int, bool, bool> showForm) {
+			if (showForm(listLevels, 1, multiLevels))
+				ApplyChanges(source);
 		}
 		public AbstractNumberingList GetSelectedAbstractNumberingList() {
 			return null;
 		}
 		public NumberingType GetNumberingType(AbstractNumberingList list) {
-			return default(NumberingType);
+			return list.NumberingType;
 		}
 		public NumberingType GetAllowedNumberingType(NumberingType type) {
 			return type;

@@ -3,9 +3,9 @@ using System.Drawing;
 using DevExpress.Office.Drawing;
 namespace DevExpress.XtraRichEdit.Model {
 	public abstract class ModelShapeBase : IDrawingObject {
-		protected ModelShapeBase(PieceTable pieceTable) {
+		protected ModelShapeBase(PieceTable pieceTable, bool isConnectionShape = false) {
 			PieceTable = pieceTable;
-			ShapeProperties = new ShapeProperties(pieceTable.DocumentModel);
+			ShapeProperties = new ShapeProperties(pieceTable.DocumentModel, isConnectionShape);
 			ShapeStyle = new ShapeStyle(pieceTable.DocumentModel);
 		}
 		public ShapeProperties ShapeProperties { get; }

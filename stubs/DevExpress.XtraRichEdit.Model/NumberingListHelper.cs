@@ -2,7 +2,7 @@
 namespace DevExpress.XtraRichEdit.Model {
 	public static class NumberingListHelper {
 		public static NumberingType GetListType(AbstractNumberingList list) {
-			return default(NumberingType);
+			return list.NumberingType;
 		}
 	}
 }

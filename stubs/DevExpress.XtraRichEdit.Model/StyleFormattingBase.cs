@@ -2,8 +2,9 @@
 namespace DevExpress.XtraRichEdit.Model {
 	public class StyleFormattingBase {
 		public string StyleId { get; set; }
+		public string StyleName { get; set; }
 		public string GetLocalizedCaption(DocumentModel documentModel) {
-			return null;
+			return StyleName;
 		}
 	}
 }

@@ -2,10 +2,10 @@
 namespace DevExpress.XtraRichEdit.Model {
 	public class TableStyleCollection : System.Collections.Generic.List<TableStyle> {
 		public TableStyle GetStyleByName(string name) {
-			return null;
+			return Find(style => style.StyleName == name);
 		}
 		public TableStyle GetStyleById(string id) {
-			return null;
+			return Find(style => style.StyleId == id);
 		}
 		public void Delete(TableStyle style) {
 		}
