@@ -45,6 +45,7 @@ namespace DevExpress.Xpf.RichEdit {
 			LayoutOptions.SetSource(options.Layout);
 			AddServices();
 			ActivateView(CreateView(activeViewType));
+			LayoutOptions.SpecialPropertyChanged += OnLayoutOptionsSpecialPropertyChanged;
 		}
 		public DXRichEditAuthenticationOptions AuthenticationOptions { get; } = new DXRichEditAuthenticationOptions();
 		public DXRichEditAutoCorrectOptions AutoCorrectOptions { get; } = new DXRichEditAutoCorrectOptions();
@@ -98,6 +99,11 @@ namespace DevExpress.Xpf.RichEdit {
 				default:
 					return new XpfSimpleView(this);
 			}
+		}
+		// A view reads the padding and line numbers of its layout options when it is made, so the
+		// active view is made anew when they change.
+		void OnLayoutOptionsSpecialPropertyChanged(object sender, EventArgs e) {
+			ActiveViewType = activeViewType;
 		}
 		void ActivateView(RichEditView view) {
 			activeView = view;

@@ -59,14 +59,15 @@ namespace DevExpress.Xpf.RichEdit {
 			}
 		}
 		/// <summary>
-		/// The fill's bounds in another frame; a turned frame gets the box around them.
+		/// The fill seen from another frame: the matrix into that frame is appended to the fill's,
+		/// so a turn or flip on the way is kept.
 		/// </summary>
 		static GroupFill MoveFill(GroupFill fill, Matrix matrix) {
 			if (fill == null)
 				return null;
-			Rect bounds = fill.Bounds;
-			bounds.Transform(matrix);
-			return new GroupFill(fill.Brush, bounds);
+			Matrix transform = fill.Transform;
+			transform.Append(matrix);
+			return new GroupFill(fill.Brush, fill.Bounds, transform);
 		}
 		/// <summary>
 		/// A shape that takes the group fill is painted with the group's brush, and the effects of
@@ -97,11 +98,13 @@ namespace DevExpress.Xpf.RichEdit {
 				return brush;
 			shapeTransform.Invert();
 			Rect groupBounds = fill.Bounds;
-			// Brush space reaches the group's bounds in the container's frame, then takes the
-			// brush's own transform there, then comes back to the shape's place and turn.
+			// Brush space reaches the group's bounds in the group's frame, then takes the brush's
+			// own transform there, then the fill's way into the container's frame, then comes back
+			// to the shape's place and turn.
 			Matrix mapping = new Matrix(groupBounds.Width / shapeBounds.Width, 0, 0, groupBounds.Height / shapeBounds.Height, groupBounds.X, groupBounds.Y);
 			if (brush.Transform != null)
 				mapping.Append(brush.Transform.Value);
+			mapping.Append(fill.Transform);
 			mapping.Translate(-shapeBounds.X, -shapeBounds.Y);
 			mapping.Append(shapeTransform);
 			Brush result = brush.Clone();
