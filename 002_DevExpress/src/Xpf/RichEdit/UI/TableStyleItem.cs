@@ -115,14 +115,22 @@ namespace DevExpress.Xpf.RichEdit.UI {
 				OnPropertyChanged("BitmapSource");
 			}
 		}
+		[System.Runtime.InteropServices.DllImport("gdi32.dll")]
+		static extern bool DeleteObject(IntPtr hObject);
 		public void UpdateProperties() {
 			StyleName = Style.GetLocalizedCaption(DocumentModel);
 			Table sourceTable = TableStyleGalleryHelper.GetSourceTable(DocumentModel);
 			int hash = TableStyleGalleryHelper.CalculateHash(DocumentModel.TableStyles.GetStyleById(Style.StyleId));
 			// The preview is redrawn only when the style's hash differs from the one last drawn.
 			if (galleryHash != hash) {
-				winForm.Bitmap bmp = TableStyleGalleryHelper.CreateBitmap(DocumentModel, sourceTable, Style, 80, 56, 15, 10);
-				BitmapSource = Imaging.CreateBitmapSourceFromHBitmap(bmp.GetHbitmap(), IntPtr.Zero, System.Windows.Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
+				using (winForm.Bitmap bmp = TableStyleGalleryHelper.CreateBitmap(DocumentModel, sourceTable, Style, 80, 56, 15, 10)) {
+					IntPtr hBitmap = bmp.GetHbitmap();
+					try {
+						BitmapSource = Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero, System.Windows.Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
+					} finally {
+						DeleteObject(hBitmap);
+					}
+				}
 				galleryHash = hash;
 			}
 		}

@@ -77,7 +77,8 @@ namespace DevExpress.Xpf.RichEdit.Views {
 		}
 		protected internal override void Deactivate() {
 			XpfControl.Surface.Background = cachedBackground;
-			XpfControl.SurfaceBorder.Background = cachedBorderBackground;
+			if (XpfControl.SurfaceBorder != null)
+				XpfControl.SurfaceBorder.Background = cachedBorderBackground;
 			base.Deactivate();
 		}
 		public void UpdateBackground() {
