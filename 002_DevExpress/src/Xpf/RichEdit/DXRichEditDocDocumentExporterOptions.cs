@@ -37,7 +37,7 @@ namespace DevExpress.Xpf.RichEdit {
 		}
 		#endregion
 		#region CompatibilityOptions
-		public static readonly DependencyProperty CompatibilityOptionsProperty = DependencyProperty.Register("CompatibilityOptions", typeof(DXRichEditDocDocumentExporterCompatibilityOptions), typeof(DXRichEditDocDocumentExporterOptions), new FrameworkPropertyMetadata((DXRichEditDocDocumentExporterCompatibilityOptions)null,
+		public static readonly DependencyProperty CompatibilityOptionsProperty = DependencyProperty.Register("CompatibilityOptions", typeof(DXRichEditDocDocumentExporterCompatibilityOptions), typeof(DXRichEditDocDocumentExporterOptions), new FrameworkPropertyMetadata(null,
 			(d, e) => ((DXRichEditDocDocumentExporterOptions)d).OnCompatibilityOptionsChanged((DXRichEditDocDocumentExporterCompatibilityOptions)e.OldValue, (DXRichEditDocDocumentExporterCompatibilityOptions)e.NewValue), (d, v) => ((DXRichEditDocDocumentExporterOptions)d).OnCompatibilityOptionsCoerceValue((DXRichEditDocDocumentExporterCompatibilityOptions)v)));
 		void OnCompatibilityOptionsChanged(DXRichEditDocDocumentExporterCompatibilityOptions oldValue, DXRichEditDocDocumentExporterCompatibilityOptions newValue) {
 			if (oldValue != null) oldValue.Invalidate();

@@ -61,7 +61,7 @@ namespace DevExpress.Xpf.RichEdit {
 		/// </summary>
 		public static readonly DependencyProperty HighlightColorProperty =
 					   DependencyProperty.Register("HighlightColor", typeof(Color), typeof(DXRichEditFieldOptions),
-					   new FrameworkPropertyMetadata(Color.FromArgb((byte)255, (byte)192, (byte)192, (byte)192),
+					   new FrameworkPropertyMetadata(Color.FromArgb(255, 192, 192, 192),
 					   (d, e) => { ((DXRichEditFieldOptions)d).OnHighlightColorChanged((Color)e.OldValue, (Color)e.NewValue); },
 					   (d, v) => { return ((DXRichEditFieldOptions)d).OnHighlightColorCoerceValue((Color)v); }));
 		[DevExpressXpfRichEditLocalizedDescription("DXRichEditFieldOptionsHighlightColor")]

@@ -110,7 +110,7 @@ namespace DevExpress.Xpf.RichEdit {
 		/// </summary>
 		public virtual void Reset() {
 			if (source != null)
-				((BaseOptions)(object)source).Reset();
+				((BaseOptions)source).Reset();
 		}
 		protected abstract void UpdateSourceProperties();
 		protected abstract void UpdateOwnProperties();

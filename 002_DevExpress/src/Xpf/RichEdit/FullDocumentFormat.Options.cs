@@ -96,7 +96,7 @@ namespace DevExpress.Xpf.RichEdit {
 		}
 		#endregion
 		#region CompatibilityOptions
-		public static readonly DependencyProperty CompatibilityOptionsProperty = DependencyProperty.Register("CompatibilityOptions", typeof(DXRichEditRtfDocumentExporterCompatibilityOptions), typeof(DXRichEditRtfDocumentExporterOptions), new FrameworkPropertyMetadata((DXRichEditRtfDocumentExporterCompatibilityOptions)null,
+		public static readonly DependencyProperty CompatibilityOptionsProperty = DependencyProperty.Register("CompatibilityOptions", typeof(DXRichEditRtfDocumentExporterCompatibilityOptions), typeof(DXRichEditRtfDocumentExporterOptions), new FrameworkPropertyMetadata(null,
 			(d, e) => ((DXRichEditRtfDocumentExporterOptions)d).OnCompatibilityOptionsChanged((DXRichEditRtfDocumentExporterCompatibilityOptions)e.OldValue, (DXRichEditRtfDocumentExporterCompatibilityOptions)e.NewValue), (d, v) => ((DXRichEditRtfDocumentExporterOptions)d).OnCompatibilityOptionsCoerceValue((DXRichEditRtfDocumentExporterCompatibilityOptions)v)));
 		void OnCompatibilityOptionsChanged(DXRichEditRtfDocumentExporterCompatibilityOptions oldValue, DXRichEditRtfDocumentExporterCompatibilityOptions newValue) {
 			if (oldValue != null) oldValue.Invalidate();
@@ -181,7 +181,7 @@ namespace DevExpress.Xpf.RichEdit {
 		}
 		#endregion
 		#region UpdateFieldOptionsProperty
-		public static readonly DependencyProperty UpdateFieldOptionsProperty = DependencyProperty.Register("UpdateFieldOptions", typeof(DXRichEditUpdateFieldOptions), typeof(DXRichEditRtfDocumentImporterOptions), new FrameworkPropertyMetadata((DXRichEditUpdateFieldOptions)null,
+		public static readonly DependencyProperty UpdateFieldOptionsProperty = DependencyProperty.Register("UpdateFieldOptions", typeof(DXRichEditUpdateFieldOptions), typeof(DXRichEditRtfDocumentImporterOptions), new FrameworkPropertyMetadata(null,
 			(d, e) => ((DXRichEditRtfDocumentImporterOptions)d).OnUpdateFieldOptionsChanged((DXRichEditUpdateFieldOptions)e.OldValue, (DXRichEditUpdateFieldOptions)e.NewValue), (d, v) => ((DXRichEditRtfDocumentImporterOptions)d).OnUpdateFieldOptionsCoerceValue((DXRichEditUpdateFieldOptions)v)));
 		void OnUpdateFieldOptionsChanged(DXRichEditUpdateFieldOptions oldValue, DXRichEditUpdateFieldOptions newValue) {
 			if (oldValue != null) oldValue.Invalidate();

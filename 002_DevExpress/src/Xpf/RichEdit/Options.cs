@@ -61,7 +61,7 @@ public class DXRichEditPrintingOptions : DXRichEditOptionsBase<DevExpress.XtraRi
 		public bool UpdateDocVariablesBeforePrint { get { return (bool)GetValue(UpdateDocVariablesBeforePrintProperty); } set { SetValue(UpdateDocVariablesBeforePrintProperty, value); } }
 		#endregion
 		#region PrintPreviewFormKind
-		public static readonly DependencyProperty PrintPreviewFormKindProperty = DependencyProperty.Register("PrintPreviewFormKind", typeof(DevExpress.XtraRichEdit.PrintPreviewFormKind), typeof(DXRichEditPrintingOptions), new FrameworkPropertyMetadata((DevExpress.XtraRichEdit.PrintPreviewFormKind)1, (d, e) => ((DXRichEditPrintingOptions)d).OnPrintPreviewFormKindChanged((DevExpress.XtraRichEdit.PrintPreviewFormKind)e.OldValue, (DevExpress.XtraRichEdit.PrintPreviewFormKind)e.NewValue), (d, v) => ((DXRichEditPrintingOptions)d).OnPrintPreviewFormKindCoerceValue((DevExpress.XtraRichEdit.PrintPreviewFormKind)v)));
+		public static readonly DependencyProperty PrintPreviewFormKindProperty = DependencyProperty.Register("PrintPreviewFormKind", typeof(DevExpress.XtraRichEdit.PrintPreviewFormKind), typeof(DXRichEditPrintingOptions), new FrameworkPropertyMetadata(DevExpress.XtraRichEdit.PrintPreviewFormKind.Ribbon, (d, e) => ((DXRichEditPrintingOptions)d).OnPrintPreviewFormKindChanged((DevExpress.XtraRichEdit.PrintPreviewFormKind)e.OldValue, (DevExpress.XtraRichEdit.PrintPreviewFormKind)e.NewValue), (d, v) => ((DXRichEditPrintingOptions)d).OnPrintPreviewFormKindCoerceValue((DevExpress.XtraRichEdit.PrintPreviewFormKind)v)));
 		void OnPrintPreviewFormKindChanged(DevExpress.XtraRichEdit.PrintPreviewFormKind oldValue, DevExpress.XtraRichEdit.PrintPreviewFormKind newValue) {
 		}
 		object OnPrintPreviewFormKindCoerceValue(DevExpress.XtraRichEdit.PrintPreviewFormKind value) {
@@ -159,7 +159,7 @@ public class DXRichEditPrintLayoutViewLayoutOptions : DXRichEditOptionsBase<DevE
 		public DevExpress.XtraRichEdit.RichEditRangePermissionVisibility Visibility { get { return (DevExpress.XtraRichEdit.RichEditRangePermissionVisibility)GetValue(VisibilityProperty); } set { SetValue(VisibilityProperty, value); } }
 		#endregion
 		#region BracketsColor
-		public static readonly DependencyProperty BracketsColorProperty = DependencyProperty.Register("BracketsColor", typeof(Color), typeof(DXRichEditRangePermissionOptions), new FrameworkPropertyMetadata(Color.FromArgb((byte)255, (byte)127, (byte)127, (byte)127), (d, e) => ((DXRichEditRangePermissionOptions)d).OnBracketsColorChanged((Color)e.OldValue, (Color)e.NewValue), (d, v) => ((DXRichEditRangePermissionOptions)d).OnBracketsColorCoerceValue((Color)v)));
+		public static readonly DependencyProperty BracketsColorProperty = DependencyProperty.Register("BracketsColor", typeof(Color), typeof(DXRichEditRangePermissionOptions), new FrameworkPropertyMetadata(Color.FromArgb(255, 127, 127, 127), (d, e) => ((DXRichEditRangePermissionOptions)d).OnBracketsColorChanged((Color)e.OldValue, (Color)e.NewValue), (d, v) => ((DXRichEditRangePermissionOptions)d).OnBracketsColorCoerceValue((Color)v)));
 		void OnBracketsColorChanged(Color oldValue, Color newValue) {
 		}
 		object OnBracketsColorCoerceValue(Color value) {
@@ -173,7 +173,7 @@ public class DXRichEditPrintLayoutViewLayoutOptions : DXRichEditOptionsBase<DevE
 		public Color BracketsColor { get { return (Color)GetValue(BracketsColorProperty); } set { SetValue(BracketsColorProperty, value); } }
 		#endregion
 		#region HighlightBracketsColor
-		public static readonly DependencyProperty HighlightBracketsColorProperty = DependencyProperty.Register("HighlightBracketsColor", typeof(Color), typeof(DXRichEditRangePermissionOptions), new FrameworkPropertyMetadata(Color.FromArgb((byte)255, (byte)164, (byte)160, (byte)0), (d, e) => ((DXRichEditRangePermissionOptions)d).OnHighlightBracketsColorChanged((Color)e.OldValue, (Color)e.NewValue), (d, v) => ((DXRichEditRangePermissionOptions)d).OnHighlightBracketsColorCoerceValue((Color)v)));
+		public static readonly DependencyProperty HighlightBracketsColorProperty = DependencyProperty.Register("HighlightBracketsColor", typeof(Color), typeof(DXRichEditRangePermissionOptions), new FrameworkPropertyMetadata(Color.FromArgb(255, 164, 160, 0), (d, e) => ((DXRichEditRangePermissionOptions)d).OnHighlightBracketsColorChanged((Color)e.OldValue, (Color)e.NewValue), (d, v) => ((DXRichEditRangePermissionOptions)d).OnHighlightBracketsColorCoerceValue((Color)v)));
 		void OnHighlightBracketsColorChanged(Color oldValue, Color newValue) {
 		}
 		object OnHighlightBracketsColorCoerceValue(Color value) {
@@ -187,7 +187,7 @@ public class DXRichEditPrintLayoutViewLayoutOptions : DXRichEditOptionsBase<DevE
 		public Color HighlightBracketsColor { get { return (Color)GetValue(HighlightBracketsColorProperty); } set { SetValue(HighlightBracketsColorProperty, value); } }
 		#endregion
 		#region HighlightColor
-		public static readonly DependencyProperty HighlightColorProperty = DependencyProperty.Register("HighlightColor", typeof(Color), typeof(DXRichEditRangePermissionOptions), new FrameworkPropertyMetadata(Color.FromArgb((byte)255, (byte)255, (byte)254, (byte)213), (d, e) => ((DXRichEditRangePermissionOptions)d).OnHighlightColorChanged((Color)e.OldValue, (Color)e.NewValue), (d, v) => ((DXRichEditRangePermissionOptions)d).OnHighlightColorCoerceValue((Color)v)));
+		public static readonly DependencyProperty HighlightColorProperty = DependencyProperty.Register("HighlightColor", typeof(Color), typeof(DXRichEditRangePermissionOptions), new FrameworkPropertyMetadata(Color.FromArgb(255, 255, 254, 213), (d, e) => ((DXRichEditRangePermissionOptions)d).OnHighlightColorChanged((Color)e.OldValue, (Color)e.NewValue), (d, v) => ((DXRichEditRangePermissionOptions)d).OnHighlightColorCoerceValue((Color)v)));
 		void OnHighlightColorChanged(Color oldValue, Color newValue) {
 		}
 		object OnHighlightColorCoerceValue(Color value) {

@@ -160,7 +160,7 @@ namespace DevExpress.Xpf.RichEdit {
 			return visual;
 		}
 		public ShapeRenderer(ModelShapeBase shape, Size size, float containerRotationAngle, bool isInDrawingObjectContainer = false)
-			: base(size, (float)shape.ShapeProperties.Transform2D.GetRotationAngleInDegrees(), containerRotationAngle) {
+			: base(size, shape.ShapeProperties.Transform2D.GetRotationAngleInDegrees(), containerRotationAngle) {
 			this.shape = shape;
 			this.isInDrawingObjectContainer = isInDrawingObjectContainer;
 			this.isConnectorShape = shape.ShapeProperties.IsConnectionShape();

@@ -29,7 +29,7 @@ namespace DevExpress.XtraRichEdit.Internal {
 			return result;
 		}
 		public ToolTipControlInfo CalculateCommentViewInfoToolTipInfo(CommentViewInfo commentViewInfo) {
-			ToolTipControlInfo result = new ToolTipControlInfo((object) commentViewInfo);
+			ToolTipControlInfo result = new ToolTipControlInfo(commentViewInfo);
 			RichEditToolTipHelper toolTipHelper = new RichEditToolTipHelper();
 			result.Header = toolTipHelper.GetCommentToolTipHeader(commentViewInfo);
 			// A comment view info shows this fixed localized note, never the comment's own text.

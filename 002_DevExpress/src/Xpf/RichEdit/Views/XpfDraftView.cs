@@ -47,7 +47,7 @@ namespace DevExpress.Xpf.RichEdit.Views {
 				Padding result = Padding;
 				DevExpress.Xpf.RichEdit.Controls.Internal.HorizontalRulerControl hrc = Adapter.Control.HorizontalRuler;
 				if ((hrc != null) && (hrc.InnerIsVisible)) {
-					int rulerSize = ((DevExpress.XtraRichEdit.IRulerControl)hrc).GetRulerSizeInPixels();
+					int rulerSize = hrc.GetRulerSizeInPixels();
 					if ((Adapter.Control.VerticalRuler != null) && (Adapter.Control.VerticalRuler.InnerIsVisible)) {
 						// With a vertical ruler, left padding shrinks by the ruler size but never
 						// below a third of it: with size 30, padding 50 gives 20 and padding 35
