@@ -141,8 +141,8 @@ namespace DevExpress.Xpf.RichEdit {
 			CalculateGroupShapeInfo(groupShapeInfo);
 		}
 		public void Calculate(ModelCanvas canvas, Rect bounds) {
-			CanvasShapeInfo groupShapeInfo = new CanvasShapeInfo(canvas, bounds, 0);
-			CalculateGroupShapeInfo(groupShapeInfo);
+			CanvasShapeInfo canvasShapeInfo = new CanvasShapeInfo(canvas, bounds, 0);
+			CalculateGroupShapeInfo(canvasShapeInfo);
 		}
 		/// <summary>
 		/// Children are cleared after their bounds are folded into the container, so they are kept

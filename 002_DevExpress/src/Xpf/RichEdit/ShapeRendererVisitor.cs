@@ -94,8 +94,8 @@ namespace DevExpress.Xpf.RichEdit {
 			// layout-to-pixel factor only leaves the visual's transform and offset set for
 			// display, and its result is ignored.
 			Rect result = TransformBounds(visual, rotationAngle, flipH, flipV, bounds, 1);
-			double modelToPixels = documentModel.LayoutUnitConverter.LayoutUnitsToPixelsF(1);
-			TransformBounds(visual, rotationAngle, flipH, flipV, bounds, modelToPixels);
+			double layoutUnitsToPixels = documentModel.LayoutUnitConverter.LayoutUnitsToPixelsF(1);
+			TransformBounds(visual, rotationAngle, flipH, flipV, bounds, layoutUnitsToPixels);
 			// The transformed bounds are local to the object, so they are moved by the object's
 			// position in the layout.
 			result.Offset(bounds.X, bounds.Y);

@@ -7,7 +7,7 @@ using System.Windows.Input;
 using System.Windows.Media.Imaging;
 using System.ComponentModel;
 using System.Windows.Interop;
-using winForm = System.Drawing;
+using SysDrawing = System.Drawing;
 namespace DevExpress.Xpf.RichEdit.UI {
 	#region TableStyleCommand
 	/// <summary>
@@ -123,7 +123,7 @@ namespace DevExpress.Xpf.RichEdit.UI {
 			int hash = TableStyleGalleryHelper.CalculateHash(DocumentModel.TableStyles.GetStyleById(Style.StyleId));
 			// The preview is redrawn only when the style's hash differs from the one last drawn.
 			if (galleryHash != hash) {
-				using (winForm.Bitmap bmp = TableStyleGalleryHelper.CreateBitmap(DocumentModel, sourceTable, Style, 80, 56, 15, 10)) {
+				using (SysDrawing.Bitmap bmp = TableStyleGalleryHelper.CreateBitmap(DocumentModel, sourceTable, Style, 80, 56, 15, 10)) {
 					IntPtr hBitmap = bmp.GetHbitmap();
 					try {
 						BitmapSource = Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero, System.Windows.Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());

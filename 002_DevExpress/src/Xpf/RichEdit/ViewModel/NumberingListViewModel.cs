@@ -322,9 +322,9 @@ namespace DevExpress.Xpf.RichEdit.ViewModel
 		}
 		void InitializeTabsCore() {
 			NumberingOptions options = ((InnerRichEditDocumentServer)Control.InnerControl).Options.DocumentCapabilities.Numbering;
-			BulletedAllowed = ((InnerRichEditDocumentServer)Control.InnerControl).Options.DocumentCapabilities.Numbering.BulletedAllowed;
-			SimpleAllowed = ((InnerRichEditDocumentServer)Control.InnerControl).Options.DocumentCapabilities.Numbering.SimpleAllowed;
-			MultiLevelAllowed = ((InnerRichEditDocumentServer)Control.InnerControl).Options.DocumentCapabilities.Numbering.MultiLevelAllowed;
+			BulletedAllowed = options.BulletedAllowed;
+			SimpleAllowed = options.SimpleAllowed;
+			MultiLevelAllowed = options.MultiLevelAllowed;
 			// Must be set before the items are created, because CreateSimpleControl reads it for
 			// the preview width and height.
 			ItemHeight = 150;
@@ -382,8 +382,7 @@ namespace DevExpress.Xpf.RichEdit.ViewModel
 		/// </summary>
 		void InitializeNumberingMode() {
 			ParagraphIndex index = Controller.GetIndexOfParagraphInListBeforeCurrent();
-			bool paragraphIn = Controller.IsParagraphInDifferentListFromCurrent(index);
-			RestartNumbering = paragraphIn;
+			RestartNumbering = Controller.IsParagraphInDifferentListFromCurrent(index);
 			ContinuePreviousList = !RestartNumbering;
 		}
 		public enum NumberedTab { Bulleted, Numbered, OutlineNumbered }

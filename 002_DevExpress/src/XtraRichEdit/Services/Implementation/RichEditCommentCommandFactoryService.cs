@@ -15,8 +15,8 @@ namespace DevExpress.XtraRichEdit.Services.Implementation {
         /// Static and shared across instances. Each id may be added only once, because
         /// Dictionary.Add throws on duplicates.
         /// </summary>
-        static Dictionary<RichEditCommandId, Type> richEditCommentCommandTable = CreateRichEdiCommentCommandTable();
-        static Dictionary<RichEditCommandId, Type> CreateRichEdiCommentCommandTable() {
+        static Dictionary<RichEditCommandId, Type> richEditCommentCommandTable = CreateRichEditCommentCommandTable();
+        static Dictionary<RichEditCommandId, Type> CreateRichEditCommentCommandTable() {
             Dictionary<RichEditCommandId, Type> result = new Dictionary<RichEditCommandId, Type>();
             result.Add(RichEditCommandId.InsertText, typeof(RichEditCommentInsertTextCommand));
             result.Add(RichEditCommandId.OvertypeText, typeof(RichEditCommentInsertTextCommand));
