@@ -313,9 +313,7 @@ namespace DevExpress.Xpf.RichEdit {
         }
         private object OnExportedDocumentPropertiesCoerceValue(DevExpress.XtraRichEdit.Export.DocumentPropertyNames value) {
             // ExportedDocumentProperties and TargetUri live on the DocumentExporterOptions base,
-            // so they are cast to that type rather than to HtmlDocumentExporterOptions. Both casts
-            // need Source to be an HTML exporter options object at run time, and otherwise throw
-            // InvalidCastException.
+            // so they are cast to that type rather than to HtmlDocumentExporterOptions.
             if(UpdateSourceProperty(() => ((DevExpress.XtraRichEdit.Export.DocumentExporterOptions)Source).ExportedDocumentProperties = value))
                 return ((DevExpress.XtraRichEdit.Export.DocumentExporterOptions)Source).ExportedDocumentProperties;
             return value;
